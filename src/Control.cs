@@ -191,7 +191,7 @@ namespace TalteVik
             {//ボタンが離されたとき
                 // Releasing the left button sends the end-of-jog command, which pairs with the
                 // press above.
-                string result = _mainForm.controlInstruction_j();
+                _mainForm.controlInstruction_j();
             }
         }
 
@@ -212,7 +212,7 @@ namespace TalteVik
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {//ボタンが離されたとき
-                string result = _mainForm.controlInstruction_j();
+                _mainForm.controlInstruction_j();
             }
         }
 

@@ -559,6 +559,188 @@ namespace TalteVik
 			}
 		}
 		
+		/// <summary>
+		/// Returns the half-span for a symmetric axis holding max and min: the next value of the
+		/// form 1, 2 or 5 × 10^k at or above the larger magnitude (300 gives 500, -1234 gives
+		/// 2000, 0.3 gives 0.5). All zeros give 1, because an axis with Maximum == Minimum cannot
+		/// be drawn.
+		/// </summary>
+		private double GraphRange (double max, double min)
+		{
+			double value = Math.Max (Math.Abs (max), Math.Abs (min));
+			if (!(value > 0)) {
+				return 1;
+			}
+			
+			double decade = Math.Pow (10, Math.Floor (Math.Log10 (value)));
+			foreach (double step in new double[] { 1, 2, 5 }) {
+				if (step * decade >= value) {
+					return step * decade;
+				}
+			}
+			return 10 * decade;
+		}
+		
+		/// <summary>
+		/// Auto-saves a batch capture as C:\RALREVAN\GraphData\yyMMddHHmmss.csv (shift_jis, up to
+		/// five attempts), one row "time,A,B,C,D" per sample in the layout GraphDataLoad reads.
+		/// The time is in capture-interval units before _secondConvert (Param121 × i), which is
+		/// what GraphDrawing's loaded mode expects; lines end in CR LF because GraphDrawing splits
+		/// on '\r'.
+		/// </summary>
+		private void GraphDataSave (double paramInterval, string[] inputList, string[] graphList, int count)
+		{
+			bool result = false;
+			int trycount = 0;
+			
+			while (!result && trycount < 5) {
+				try {
+					// ディレクトリが存在しなければ作成
+					if (!System.IO.Directory.Exists (@"C:\RALREVAN\GraphData\")) {
+						System.IO.Directory.CreateDirectory (@"C:\RALREVAN\GraphData");
+					}
+					
+					String path = @"C:\RALREVAN\GraphData\" + DateTime.Now.ToString ("yyMMddHHmmss") + ".csv";
+					
+					using (System.IO.StreamWriter sw = new System.IO.StreamWriter (path, false, System.Text.Encoding.GetEncoding ("shift_jis"))) {
+						sw.NewLine = "\r\n";
+						for (int i = 0; i < count; i++) {
+							sw.WriteLine (string.Join (",", (paramInterval * 100 * i / 1000).ToString (), graphList [i * 4], graphList [i * 4 + 1], graphList [i * 4 + 2], graphList [i * 4 + 3]));
+						}
+					}
+					
+					result = true;
+				} catch {
+					result = false;
+				}
+				
+				trycount++;
+			}
+		}
+		
+		/// <summary>
+		/// データ出力: writes the captured lists to a CSV file chosen by the user.
+		/// </summary>
+		private void GraphDataOutputButton_Click (object sender, EventArgs e)
+		{
+			try {
+				SaveFileDialog sfd = new SaveFileDialog ();
+				sfd.FileName = DateTime.Now.ToString ("yyMMddHHmmss") + "_GraphData.csv";
+				sfd.FilterIndex = 0;
+				switch (_language) {
+				case "Japanese":
+					sfd.Filter = "CSVファイル (*.csv)|*.csv|すべてのファイル|*.*";
+					sfd.Title = "保存先を指定してください";
+					break;
+				
+				case "English":
+					sfd.Filter = "CSV file (*.csv)|*.csv|All files|*.*";
+					sfd.Title = "Please specify the save destination";
+					break;
+				}
+				sfd.RestoreDirectory = true;
+				sfd.OverwritePrompt = true;
+				sfd.CheckPathExists = true;
+				
+				if (sfd.ShowDialog () == DialogResult.OK) {
+					GraphDataOutput (sfd.FileName);
+				}
+			} catch {
+				switch (_language) {
+				case "Japanese":
+					MessageBox.Show ("CSVデータ保存失敗", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					break;
+				
+				case "English":
+					MessageBox.Show ("Failed to save CSV data", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					break;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Writes one row "time,A,B,C,D" per captured sample, no header, up to the shortest of the
+		/// five lists. CsvWriter breaks a line after every fifth value, so the rows are laid out
+		/// as one flat list; NewLine is CR LF because GraphDrawing splits on '\r'. The time is
+		/// written before _secondConvert (the chart X divided by it), the unit GraphDataLoad
+		/// expects, so a file read back shows the same X.
+		/// </summary>
+		internal void GraphDataOutput (string path)
+		{
+			int count = Math.Min (Math.Min (csvGraphListX.Count, csvGraphListA.Count), Math.Min (Math.Min (csvGraphListB.Count, csvGraphListC.Count), csvGraphListD.Count));
+			double secondConvert = (_secondConvert != 0) ? _secondConvert : 1;
+			List<string> csvList = new List<string> ();
+			
+			for (int i = 0; i < count; i++) {
+				csvList.Add ((double.Parse (csvGraphListX [i]) / secondConvert).ToString ());
+				csvList.Add (csvGraphListA [i]);
+				csvList.Add (csvGraphListB [i]);
+				csvList.Add (csvGraphListC [i]);
+				csvList.Add (csvGraphListD [i]);
+			}
+			
+			using (var csv = new CsvWriter (path)) {
+				csv.NewLine = "\r\n";
+				csv.Write (new List<List<string>> () { csvList });
+			}
+		}
+		
+		/// <summary>
+		/// データ読込 (the button is hidden in the designer): draws a file written by data output or
+		/// by the auto-save.
+		/// </summary>
+		private void GraphDataLoadButton_Click (object sender, EventArgs e)
+		{
+			try {
+				OpenFileDialog ofd = new OpenFileDialog ();
+				ofd.FileName = "";
+				ofd.FilterIndex = 0;
+				switch (_language) {
+				case "Japanese":
+					ofd.Filter = "CSVファイル (*.csv)|*.csv|すべてのファイル|*.*";
+					ofd.Title = "読込先を指定してください";
+					break;
+				
+				case "English":
+					ofd.Filter = "CSV file (*.csv)|*.csv|All files|*.*";
+					ofd.Title = "Please specify the read destination";
+					break;
+				}
+				ofd.RestoreDirectory = true;
+				ofd.CheckFileExists = true;
+				ofd.CheckPathExists = true;
+				
+				if (ofd.ShowDialog () == DialogResult.OK) {
+					GraphDataLoad (ofd.FileName);
+				}
+			} catch {
+				switch (_language) {
+				case "Japanese":
+					MessageBox.Show ("データ読込失敗", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					break;
+				
+				case "English":
+					MessageBox.Show ("Graph data read failured", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					break;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Draws rows "time,A,B,C,D" (the first 501) in GraphDrawing's loaded mode: five fields per
+		/// row, the data from field 1, and the step taken from the first two times. _secondConvert
+		/// is 0 until a capture has run and is then taken as 1 (msec).
+		/// </summary>
+		internal void GraphDataLoad (string path)
+		{
+			startGraphDrawing ();
+			InputData = System.IO.File.ReadAllText (path);
+			if (_secondConvert == 0) {
+				_secondConvert = 1;
+			}
+			GraphDrawing (false, 1, 1);
+		}
+		
 		public void CaptureRButton_Click (object sender, EventArgs e)
 		{
 			// 連続押し不可
@@ -769,7 +951,7 @@ namespace TalteVik
 							GraphAdd1ComboBox.Text = "WT1800";
 							_chartAreaA.AxisY.Title = "WT1800";
 						} else {
-							GraphAdd1ComboBox.Text = "位置偏差　pls";
+							GraphAdd1ComboBox.Text = "位置偏差 pls";
 						}
 					} else {
 						WT1800Graph = false;
@@ -867,6 +1049,95 @@ namespace TalteVik
 			if (GraphMapBool == true) {
 				GraphStatusBool (true);
 			}
+		}
+		
+		/// <summary>
+		/// 一時停止: pauses a running realtime capture (status 17) or resumes a paused one (33);
+		/// in any other status nothing is sent.
+		/// </summary>
+		private void StopRButton_Click (object sender, EventArgs e)
+		{
+			string writeData = "";
+			
+			switch (_mainForm.getGraphStatus ()) {
+			case "17":
+				writeData = _mainForm.graphRealtimePaused (true);
+				break;
+			
+			case "33":
+				writeData = _mainForm.graphRealtimePaused (false);
+				break;
+			
+			default:
+				return;
+			}
+			
+			if (writeData != "OK") {
+				switch (_language) {
+				case "Japanese":
+					MessageBox.Show ("一時停止失敗", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					break;
+				
+				case "English":
+					MessageBox.Show ("Pause failured", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					break;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// 転送: writes the capture interval (121) and, as a realtime start does, the channel
+		/// addresses that are set (136-139) and from firmware 220 the channel types (140). The
+		/// writes stop at the first failure.
+		/// </summary>
+		private void GraphParamTransferButton_Click (object sender, EventArgs e)
+		{
+			int setParam121 = 0;
+			
+			if (int.TryParse (Param121TextBox.Text, out setParam121)) {
+				if (_mainForm.ParameterSet (121, setParam121)
+				    && (_graphAddrA <= 0 || _mainForm.ParameterSet (136, _graphAddrA))
+				    && (_graphAddrB <= 0 || _mainForm.ParameterSet (137, _graphAddrB))
+				    && (_graphAddrC <= 0 || _mainForm.ParameterSet (138, _graphAddrC))
+				    && (_graphAddrD <= 0 || _mainForm.ParameterSet (139, _graphAddrD))
+				    && (_firmNo < 220 || _mainForm.ParameterSet (140, _graphType))) {
+					switch (_language) {
+					case "Japanese":
+						MessageBox.Show ("トリガパラメータ転送完了");
+						break;
+					
+					case "English":
+						MessageBox.Show ("Trigger parameter transfer completed");
+						break;
+					}
+				} else {
+					switch (_language) {
+					case "Japanese":
+						MessageBox.Show ("トリガパラメータ転送失敗", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						break;
+					
+					case "English":
+						MessageBox.Show ("Trigger parameter transfer failured", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						break;
+					}
+				}
+			} else {
+				switch (_language) {
+				case "Japanese":
+					MessageBox.Show ("パラメータに数値を入力してください", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					break;
+				
+				case "English":
+					MessageBox.Show ("Please enter a numeric value in the parameter", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					break;
+				}
+			}
+		}
+		
+		// 保存
+		private void GraphParamSaveButton_Click (object sender, EventArgs e)
+		{
+			_mainForm.paramSaveRemote ();
 		}
 	}
 }

@@ -107,6 +107,169 @@ namespace TalteVik
             { }
 
         }
+
+        /// <summary>
+        /// Shared body of the range boxes that have no hand-written handler, following the B3B/B4
+        /// pattern above: a lower limit must be below its partner box and an upper limit above
+        /// it (both boxes of the same set), the value must lie in the Int32 range, and the text is
+        /// copied to the twin box only when it differs. Y axes get a tenth of the span as
+        /// Interval; the time axes keep their automatic interval, as GraphScale leaves them.
+        /// Parse errors are swallowed.
+        /// </summary>
+        private void GraphRangeSet(TextBox rangeTextBox, TextBox pairTextBox, TextBox twinTextBox, bool minimum, bool interval, params System.Windows.Forms.DataVisualization.Charting.Axis[] axes)
+        {
+            try
+            {
+                double value = double.Parse(rangeTextBox.Text);
+
+                if (minimum ? (value >= double.Parse(pairTextBox.Text)) : (value <= double.Parse(pairTextBox.Text)))
+                {
+                    return;
+                }
+
+                if ((value < (-2147483648)) || (value > 2147483647))
+                {
+                    return;
+                }
+
+                foreach (System.Windows.Forms.DataVisualization.Charting.Axis axis in axes)
+                {
+                    if (minimum)
+                    {
+                        axis.Minimum = value;
+                    }
+                    else
+                    {
+                        axis.Maximum = value;
+                    }
+                    if (interval)
+                    {
+                        axis.Interval = (axis.Maximum - axis.Minimum) / 10;
+                    }
+                }
+
+                if (twinTextBox.Text != rangeTextBox.Text)
+                {
+                    twinTextBox.Text = rangeTextBox.Text;
+                }
+            }
+            catch
+            { }
+        }
+
+        // グラフA 時間軸
+        private void GraphRangeTextBoxA1_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA1, GraphRangeTextBoxA2, GraphRangeTextBoxA1B, true, false, _chartAreaA.AxisX);
+        }
+
+        private void GraphRangeTextBoxA2_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA2, GraphRangeTextBoxA1, GraphRangeTextBoxA2B, false, false, _chartAreaA.AxisX);
+        }
+
+        private void GraphRangeTextBoxA1B_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA1B, GraphRangeTextBoxA2B, GraphRangeTextBoxA1, true, false, _chartAreaA.AxisX);
+        }
+
+        private void GraphRangeTextBoxA2B_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA2B, GraphRangeTextBoxA1B, GraphRangeTextBoxA2, false, false, _chartAreaA.AxisX);
+        }
+
+        // グラフA 位置偏差軸
+        private void GraphRangeTextBoxA3_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA3, GraphRangeTextBoxA4, GraphRangeTextBoxA3B, true, true, _chartAreaA.AxisY);
+        }
+
+        private void GraphRangeTextBoxA4_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA4, GraphRangeTextBoxA3, GraphRangeTextBoxA4B, false, true, _chartAreaA.AxisY);
+        }
+
+        private void GraphRangeTextBoxA3B_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA3B, GraphRangeTextBoxA4B, GraphRangeTextBoxA3, true, true, _chartAreaA.AxisY);
+        }
+
+        private void GraphRangeTextBoxA4B_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA4B, GraphRangeTextBoxA3B, GraphRangeTextBoxA4, false, true, _chartAreaA.AxisY);
+        }
+
+        // グラフA モータ電流軸
+        private void GraphRangeTextBoxA5_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA5, GraphRangeTextBoxA6, GraphRangeTextBoxA5B, true, true, _chartAreaA.AxisY2);
+        }
+
+        private void GraphRangeTextBoxA6_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA6, GraphRangeTextBoxA5, GraphRangeTextBoxA6B, false, true, _chartAreaA.AxisY2);
+        }
+
+        private void GraphRangeTextBoxA5B_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA5B, GraphRangeTextBoxA6B, GraphRangeTextBoxA5, true, true, _chartAreaA.AxisY2);
+        }
+
+        private void GraphRangeTextBoxA6B_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxA6B, GraphRangeTextBoxA5B, GraphRangeTextBoxA6, false, true, _chartAreaA.AxisY2);
+        }
+
+        // グラフB 時間軸
+        private void GraphRangeTextBoxB1_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxB1, GraphRangeTextBoxB2, GraphRangeTextBoxB1B, true, false, _chartAreaB.AxisX);
+        }
+
+        private void GraphRangeTextBoxB2_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxB2, GraphRangeTextBoxB1, GraphRangeTextBoxB2B, false, false, _chartAreaB.AxisX);
+        }
+
+        private void GraphRangeTextBoxB1B_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxB1B, GraphRangeTextBoxB2B, GraphRangeTextBoxB1, true, false, _chartAreaB.AxisX);
+        }
+
+        private void GraphRangeTextBoxB2B_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxB2B, GraphRangeTextBoxB1B, GraphRangeTextBoxB2, false, false, _chartAreaB.AxisX);
+        }
+
+        // グラフB 速度軸（指令速度・エンコーダ速度の両軸）
+        private void GraphRangeTextBoxB3_TextChanged(object sender, EventArgs e)
+        {
+            GraphRangeSet(GraphRangeTextBoxB3, GraphRangeTextBoxB4, GraphRangeTextBoxB3B, true, true, _chartAreaB.AxisY, _chartAreaB.AxisY2);
+        }
+
+        /// <summary>
+        /// The four series toggles: checked shows the series, unchecked hides it.
+        /// </summary>
+        private void GraphRangeCheckBoxA3_CheckedChanged(object sender, EventArgs e)
+        {
+            _seriesA.Enabled = GraphRangeCheckBoxA3.Checked;
+        }
+
+        private void GraphRangeCheckBoxA5_CheckedChanged(object sender, EventArgs e)
+        {
+            _seriesD.Enabled = _seriesDn.Enabled = GraphRangeCheckBoxA5.Checked;
+        }
+
+        private void GraphRangeCheckBoxB3_CheckedChanged(object sender, EventArgs e)
+        {
+            _seriesB.Enabled = GraphRangeCheckBoxB3.Checked;
+        }
+
+        private void GraphRangeCheckBoxB5_CheckedChanged(object sender, EventArgs e)
+        {
+            _seriesC.Enabled = GraphRangeCheckBoxB5.Checked;
+        }
+
         /// <summary>
         /// Restores both box sets from the last values stored by the timer. Setting each text fires
         /// its TextChanged handler, so the axes are updated by the same checks.

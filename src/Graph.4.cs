@@ -7,7 +7,6 @@ using System.Management;
 using System.Windows.Forms.DataVisualization.Charting;
 
 #region 画面遷移クラス
-using TalteVik.Setting;
 #endregion
 
 namespace TalteVik

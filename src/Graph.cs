@@ -81,7 +81,6 @@ namespace TalteVik
         private bool WT1800ConnectOk;
         private bool WT1800Graph;
 
-        private System.ComponentModel.IContainer components;
         private Chart GraphChartA;
         private Button GraphButton;
         private Button CaptureButton;
@@ -229,57 +228,8 @@ namespace TalteVik
             GraphRangeCheckBoxB3.Checked = true;
             GraphRangeCheckBoxB5.Checked = true;
 
-            int position;
-            try
-            {
-                Param121TextBox.Text = paramList[121];
-                Param122ComboBox.SelectedIndex = int.Parse(paramList[122]);
-                // From firmware 220 the trigger level spans two 16-bit parameters (123 high word
-                // is read from 124, low from 123 here), so every later field moves up one number:
-                // the edge selection lives in 125 and the position in 126.
-                if (firmNo < 220)
-                {
-                    Param123TextBox.Text = paramList[123];
-                    Param124ComboBox.SelectedIndex = int.Parse(paramList[124]);
-                    Param125TextBox.Text = paramList[125];
-                }
-                else
-                {
-                    ushort paramL, paramH;
-                    paramL = ushort.Parse(paramList[123]);
-                    paramH = ushort.Parse(paramList[124]);
-                    position = 0;
-                    // Joins the two 16-bit halves into one signed position value written through
-                    // the ref argument; position is zeroed first so a converter that leaves it
-                    // untouched shows 0.
-                    _mainForm.converter(paramH, paramL, ref position);
-                    Param123TextBox.Text = position.ToString();
-                    Param124ComboBox.SelectedIndex = int.Parse(paramList[125]);
-                    Param125TextBox.Text = paramList[126];
-                }
-                // Parameter 36 is an index, mapped to 250, 500 or 1000; any other value leaves
-                // Param36Int unchanged rather than failing.
-                switch (int.Parse(paramList[36]))
-                {
-                    case 0: Param36Int = 250; break;
-                    case 1: Param36Int = 500; break;
-                    case 2: Param36Int = 1000; break;
-                }
-                // Resolution is stored split across two parameters in base 10000, for example 34 =
-                // 1 and 35 = 31072 gives 131072.
-                ParamResolution = int.Parse(paramList[34]) * 10000 + int.Parse(paramList[35]);
+            ParamUpdate(paramList);
 
-            }
-            catch
-            {
-                Param121TextBox.Text = "0";
-                Param122ComboBox.SelectedIndex = 0;
-                Param123TextBox.Text = "0";
-                Param124ComboBox.SelectedIndex = 0;
-                Param125TextBox.Text = "0";
-                Param36Int = 0;
-                ParamResolution = 0;
-            }
             // Firmware 208 and later supports the four extra trace channels; older firmware
             // disables all realtime and map features instead.
             if (firmNo >= 208)
@@ -324,6 +274,389 @@ namespace TalteVik
             // The timer starts only after all controls and flags are set, so its first tick sees a
             // consistent state.
             timerGraph.Enabled = true;
+        }
+
+        /// <summary>
+        /// パラメータ読込。Refills the trigger group, Param36Int and ParamResolution from a
+        /// parameter list indexed by parameter number; any missing or unparsable entry zeroes
+        /// the whole group.
+        /// </summary>
+        public void ParamUpdate(List<string> paramList)
+        {
+            int position;
+            try
+            {
+                Param121TextBox.Text = paramList[121];
+                Param122ComboBox.SelectedIndex = int.Parse(paramList[122]);
+                // From firmware 220 the trigger level spans two 16-bit parameters (123 high word
+                // is read from 124, low from 123 here), so every later field moves up one number:
+                // the edge selection lives in 125 and the position in 126.
+                if (_firmNo < 220)
+                {
+                    Param123TextBox.Text = paramList[123];
+                    Param124ComboBox.SelectedIndex = int.Parse(paramList[124]);
+                    Param125TextBox.Text = paramList[125];
+                }
+                else
+                {
+                    ushort paramL, paramH;
+                    paramL = ushort.Parse(paramList[123]);
+                    paramH = ushort.Parse(paramList[124]);
+                    position = 0;
+                    // Joins the two 16-bit halves into one signed position value written through
+                    // the ref argument; position is zeroed first so a converter that leaves it
+                    // untouched shows 0.
+                    _mainForm.converter(paramH, paramL, ref position);
+                    Param123TextBox.Text = position.ToString();
+                    Param124ComboBox.SelectedIndex = int.Parse(paramList[125]);
+                    Param125TextBox.Text = paramList[126];
+                }
+                // Parameter 36 is an index, mapped to 250, 500 or 1000; any other value leaves
+                // Param36Int unchanged rather than failing.
+                switch (int.Parse(paramList[36]))
+                {
+                    case 0: Param36Int = 250; break;
+                    case 1: Param36Int = 500; break;
+                    case 2: Param36Int = 1000; break;
+                }
+                // Resolution is stored split across two parameters in base 10000, for example 34 =
+                // 1 and 35 = 31072 gives 131072.
+                ParamResolution = int.Parse(paramList[34]) * 10000 + int.Parse(paramList[35]);
+
+            }
+            catch
+            {
+                Param121TextBox.Text = "0";
+                Param122ComboBox.SelectedIndex = 0;
+                Param123TextBox.Text = "0";
+                Param124ComboBox.SelectedIndex = 0;
+                Param125TextBox.Text = "0";
+                Param36Int = 0;
+                ParamResolution = 0;
+            }
+            // The level boxes above are filled before Param36Int and ParamResolution, so the
+            // converted trigger level is shown again with the new values.
+            Param123TextBox_TextChanged(null, null);
+        }
+
+        /// <summary>
+        /// Shows the trigger level converted to the unit of the chosen trigger source, in the same
+        /// way the batch dump is scaled: below firmware 220 speeds become rpm and the current
+        /// Arms; from 220 the level is shown as entered. It also runs during construction, before
+        /// Param36Int and ParamResolution are set, so every step tolerates zeros.
+        /// </summary>
+        private void Param123TextBox_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                double level = double.Parse(Param123TextBox.Text);
+                string unit = "";
+
+                switch (Param122ComboBox.SelectedIndex)
+                {
+                    case 1:     //位置偏差
+                        unit = "pls";
+                        break;
+                    case 2:     //指令速度
+                    case 3:     //エンコーダ速度
+                        unit = "rpm";
+                        if (_firmNo < 220)
+                        {
+                            level = (ParamResolution != 0) ? level * Param36Int * 60 / ParamResolution : 0;
+                            if (_absolute == false)
+                            {
+                                level = level / 4;
+                            }
+                        }
+                        break;
+                    case 4:     //モータ電流
+                        unit = "Arms";
+                        if (_firmNo < 220)
+                        {
+                            level = level / 3072 / Math.Sqrt(2);
+                        }
+                        break;
+                    default:    //未選択
+                        level = 0;
+                        break;
+                }
+
+                Param123UnitLabel.Text = ("= " + Math.Round(level, 3, MidpointRounding.AwayFromZero).ToString() + " " + unit).TrimEnd();
+            }
+            catch
+            { }
+        }
+
+        private void Param122ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Param123TextBox_TextChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Enables or disables the four extra trace channel selectors (check box, symbol list and
+        /// search box). MapLoadButton is not touched.
+        /// </summary>
+        private void GraphStatusBool(bool status)
+        {
+            foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] {
+                GraphAdd1CheckBox, GraphAdd1ComboBox, GraphAdd1SearchTextBox,
+                GraphAdd2CheckBox, GraphAdd2ComboBox, GraphAdd2SearchTextBox,
+                GraphAdd3CheckBox, GraphAdd3ComboBox, GraphAdd3SearchTextBox,
+                GraphAdd4CheckBox, GraphAdd4ComboBox, GraphAdd4SearchTextBox })
+            {
+                control.Enabled = status;
+            }
+        }
+
+        /// <summary>
+        /// MAP読込: asks for a symbol map file and loads it.
+        /// </summary>
+        private void MapLoadButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                OpenFileDialog ofd = new OpenFileDialog();
+                ofd.FileName = "";
+                ofd.FilterIndex = 0;
+                switch (_language)
+                {
+                    case "Japanese":
+                        ofd.Filter = "すべてのファイル|*.*"; ofd.Title = "読込先を指定してください";
+                        break;
+                    case "English":
+                        ofd.Filter = "All files|*.*"; ofd.Title = "Please specify the read destination";
+                        break;
+                }
+                ofd.RestoreDirectory = true;
+                ofd.CheckFileExists = true;
+                ofd.CheckPathExists = true;
+
+                if (ofd.ShowDialog() == DialogResult.OK)
+                {
+                    GraphMapLoad(ofd.FileName);
+                }
+            }
+            catch
+            {
+                switch (_language)
+                {
+                    case "Japanese":
+                        MessageBox.Show("MAP読込失敗", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        break;
+                    case "English":
+                        MessageBox.Show("Map load failured", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads a symbol map with one symbol per line, "symbol address size", the fields separated
+        /// by spaces, tabs or commas; the address is hex (with or without 0x) and the size in
+        /// bytes. Lines that do not fit, such as headings, are skipped. The four symbol lists are
+        /// then refilled and the channel selectors enabled.
+        /// </summary>
+        internal void GraphMapLoad(string path)
+        {
+            _graphMapSymbol.Clear();
+            _graphMapAddr.Clear();
+            _graphMapSize.Clear();
+
+            foreach (string line in System.IO.File.ReadAllLines(path))
+            {
+                string[] item = line.Split(new char[] { ' ', '\t', ',' }, StringSplitOptions.RemoveEmptyEntries);
+                int size;
+                try
+                {
+                    if (item.Length >= 3 && int.TryParse(item[2], out size))
+                    {
+                        Convert.ToInt32(item[1], 16);
+                        _graphMapSymbol.Add(item[0]);
+                        _graphMapAddr.Add(item[1]);
+                        _graphMapSize.Add(item[2]);
+                    }
+                }
+                catch
+                { }
+            }
+
+            GraphAddSearch(GraphAdd1ComboBox, GraphAdd1SearchTextBox);
+            GraphAddSearch(GraphAdd2ComboBox, GraphAdd2SearchTextBox);
+            GraphAddSearch(GraphAdd3ComboBox, GraphAdd3SearchTextBox);
+            GraphAddSearch(GraphAdd4ComboBox, GraphAdd4SearchTextBox);
+
+            GraphMapBool = true;
+            GraphStatusBool(true);
+        }
+
+        /// <summary>
+        /// Refills a channel list with its default item (index 0) and the map symbols that contain
+        /// the search text. The current choice is kept when it is still listed, otherwise the
+        /// default channel is chosen.
+        /// </summary>
+        private void GraphAddSearch(ComboBox comboBox, TextBox searchTextBox)
+        {
+            string selected = comboBox.Text;
+            object defaultItem = comboBox.Items[0];
+
+            comboBox.Items.Clear();
+            comboBox.Items.Add(defaultItem);
+            foreach (string symbol in _graphMapSymbol)
+            {
+                if (symbol.Contains(searchTextBox.Text))
+                {
+                    comboBox.Items.Add(symbol);
+                }
+            }
+            comboBox.SelectedIndex = Math.Max(comboBox.Items.IndexOf(selected), 0);
+        }
+
+        /// <summary>
+        /// Writes the hidden address and type boxes of one channel, which feed _graphAddrA..D and
+        /// _graphType. A ticked channel with a map symbol (index above 0) gets the symbol's address
+        /// in decimal and a type from its size (1, 2 or 4 bytes give 0, 1 or 2); otherwise the
+        /// address is 0 (not sent) and the type goes back to the firmware default (0x3222 from
+        /// 220, 0x2222 below). Index 0 (construction) and -1 (a text that is no item) land here.
+        /// </summary>
+        private void GraphAddSelect(CheckBox checkBox, ComboBox comboBox, TextBox addrTextBox, TextBox typeTextBox, int channel)
+        {
+            try
+            {
+                int index = _graphMapSymbol.IndexOf(comboBox.Text);
+                if (checkBox.Checked && comboBox.SelectedIndex > 0 && index >= 0)
+                {
+                    addrTextBox.Text = Convert.ToInt32(_graphMapAddr[index], 16).ToString();
+                    switch (int.Parse(_graphMapSize[index]))
+                    {
+                        case 1: typeTextBox.Text = "0"; break;
+                        case 2: typeTextBox.Text = "1"; break;
+                        default: typeTextBox.Text = "2"; break;
+                    }
+                }
+                else
+                {
+                    addrTextBox.Text = "0";
+                    typeTextBox.Text = (((_firmNo >= 220 ? 0x3222 : 0x2222) >> (4 * (channel - 1))) & 0x0F).ToString();
+                }
+            }
+            catch
+            {
+                addrTextBox.Text = "0";
+            }
+        }
+
+        /// <summary>
+        /// Puts a channel's 4-bit type into _graphType: channel 1 uses bits 0-3 up to channel 4
+        /// in bits 12-15. Text that is not a number leaves _graphType unchanged.
+        /// </summary>
+        private void GraphTypeSet(TextBox typeTextBox, int channel)
+        {
+            int type;
+            if (int.TryParse(typeTextBox.Text, out type))
+            {
+                _graphType = (_graphType & ~(0x0F << (4 * (channel - 1)))) | ((type & 0x0F) << (4 * (channel - 1)));
+            }
+        }
+
+        private void GraphAdd1CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            GraphAddSelect(GraphAdd1CheckBox, GraphAdd1ComboBox, GraphAdd1TextBox, GraphType1TextBox, 1);
+        }
+
+        private void GraphAdd2CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            GraphAddSelect(GraphAdd2CheckBox, GraphAdd2ComboBox, GraphAdd2TextBox, GraphType2TextBox, 2);
+        }
+
+        private void GraphAdd3CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            GraphAddSelect(GraphAdd3CheckBox, GraphAdd3ComboBox, GraphAdd3TextBox, GraphType3TextBox, 3);
+        }
+
+        private void GraphAdd4CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            GraphAddSelect(GraphAdd4CheckBox, GraphAdd4ComboBox, GraphAdd4TextBox, GraphType4TextBox, 4);
+        }
+
+        private void GraphAdd1ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            GraphAddSelect(GraphAdd1CheckBox, GraphAdd1ComboBox, GraphAdd1TextBox, GraphType1TextBox, 1);
+        }
+
+        private void GraphAdd2ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            GraphAddSelect(GraphAdd2CheckBox, GraphAdd2ComboBox, GraphAdd2TextBox, GraphType2TextBox, 2);
+        }
+
+        private void GraphAdd3ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            GraphAddSelect(GraphAdd3CheckBox, GraphAdd3ComboBox, GraphAdd3TextBox, GraphType3TextBox, 3);
+        }
+
+        private void GraphAdd4ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            GraphAddSelect(GraphAdd4CheckBox, GraphAdd4ComboBox, GraphAdd4TextBox, GraphType4TextBox, 4);
+        }
+
+        private void GraphAdd1SearchTextBox_TextChanged(object sender, EventArgs e)
+        {
+            GraphAddSearch(GraphAdd1ComboBox, GraphAdd1SearchTextBox);
+        }
+
+        private void GraphAdd2SearchTextBox_TextChanged(object sender, EventArgs e)
+        {
+            GraphAddSearch(GraphAdd2ComboBox, GraphAdd2SearchTextBox);
+        }
+
+        private void GraphAdd3SearchTextBox_TextChanged(object sender, EventArgs e)
+        {
+            GraphAddSearch(GraphAdd3ComboBox, GraphAdd3SearchTextBox);
+        }
+
+        private void GraphAdd4SearchTextBox_TextChanged(object sender, EventArgs e)
+        {
+            GraphAddSearch(GraphAdd4ComboBox, GraphAdd4SearchTextBox);
+        }
+
+        // A text that is not a number gives 0, which means the address is not sent.
+        private void GraphAdd1TextBox_TextChanged(object sender, EventArgs e)
+        {
+            int.TryParse(GraphAdd1TextBox.Text, out _graphAddrA);
+        }
+
+        private void GraphAdd2TextBox_TextChanged(object sender, EventArgs e)
+        {
+            int.TryParse(GraphAdd2TextBox.Text, out _graphAddrB);
+        }
+
+        private void GraphAdd3TextBox_TextChanged(object sender, EventArgs e)
+        {
+            int.TryParse(GraphAdd3TextBox.Text, out _graphAddrC);
+        }
+
+        private void GraphAdd4TextBox_TextChanged(object sender, EventArgs e)
+        {
+            int.TryParse(GraphAdd4TextBox.Text, out _graphAddrD);
+        }
+
+        private void GraphType1TextBox_TextChanged(object sender, EventArgs e)
+        {
+            GraphTypeSet(GraphType1TextBox, 1);
+        }
+
+        private void GraphType2TextBox_TextChanged(object sender, EventArgs e)
+        {
+            GraphTypeSet(GraphType2TextBox, 2);
+        }
+
+        private void GraphType3TextBox_TextChanged(object sender, EventArgs e)
+        {
+            GraphTypeSet(GraphType3TextBox, 3);
+        }
+
+        private void GraphType4TextBox_TextChanged(object sender, EventArgs e)
+        {
+            GraphTypeSet(GraphType4TextBox, 4);
         }
 
         private void Graph_Click(object sender, EventArgs e)
@@ -848,6 +1181,24 @@ namespace TalteVik
                 return;
             }
             GraphDrawing(true, 0, 0);
+        }
+
+        /// <summary>
+        /// Receives the captured data from MainForm.graphUpdate one chunk at a time. The first
+        /// chunk of a dump (GraphStart, set by GraphButton_Click) clears the charts and the
+        /// buffer; chunks are only appended here, and GraphButton_Click draws them once the
+        /// dump has ended.
+        /// </summary>
+        public void GraphChartUpdate(string chunk)
+        {
+            if (GraphStart == true)
+            {
+                startGraphDrawing();
+                GraphStart = false;
+                InputData = "";
+            }
+
+            InputData += chunk;
         }
     }
 }

@@ -1,4 +1,3 @@
-using GulliverEndurance;
 using System;
 using System.IO;
 using System.Collections.Generic;

@@ -58,239 +58,6 @@ namespace TalteVik
         /// </summary>
         private bool _online;
 
-        private System.ComponentModel.IContainer components;
-        private DataGridView ParamDataGridView;
-        private GroupBox Param58GroupBox;
-        private CheckBox Param58CheckBoxD;
-        private CheckBox Param58CheckBoxF;
-        private CheckBox Param58CheckBoxH;
-        private CheckBox Param58CheckBoxG;
-        private CheckBox Param58CheckBoxE;
-        private CheckBox Param58CheckBoxC;
-        private CheckBox Param58CheckBoxB;
-        private CheckBox Param58CheckBoxA;
-        private GroupBox ParamXGroupBox;
-        private GroupBox Param38GroupBox;
-        private GroupBox Param38GroupBoxD;
-        private RadioButton Param38RadioButtonDb;
-        private RadioButton Param38RadioButtonDa;
-        private GroupBox Param38GroupBoxC;
-        private RadioButton Param38RadioButtonCd;
-        private RadioButton Param38RadioButtonCc;
-        private RadioButton Param38RadioButtonCb;
-        private RadioButton Param38RadioButtonCa;
-        private GroupBox Param38GroupBoxB;
-        private RadioButton Param38RadioButtonBb;
-        private RadioButton Param38RadioButtonBa;
-        private GroupBox Param38GroupBoxA;
-        private RadioButton Param38RadioButtonAb;
-        private RadioButton Param38RadioButtonAa;
-        private Label ParamNoCommentLabel;
-        private GroupBox Param23_24_30GroupBox;
-        private GroupBox Param31GroupBoxB;
-        private RadioButton Param31RadioButton2B;
-        private RadioButton Param31RadioButton2A;
-        private GroupBox Param30GroupBox;
-        private RadioButton Param30RadioButtonC;
-        private RadioButton Param30RadioButtonB;
-        private RadioButton Param30RadioButtonA;
-        private GroupBox Param31GroupBoxA;
-        private RadioButton Param31RadioButton1B;
-        private RadioButton Param31RadioButton1A;
-        private Label Param31Label;
-        private Label Param30Label;
-        private Label Param34_35Label;
-        private Label Param34_35UnitBLabel;
-        private Label Param34_35UnitALabel;
-        private TextBox Param34_35BitTextBox;
-        private TextBox Param34_35TextBox;
-        private Button ParamUpdateButton;
-        private Button ParamTransferButton;
-        private Button ParamSaveButton;
-        private Label Param24Label;
-        private GroupBox Param24GroupBox;
-        private RadioButton Param24RadioButtonD;
-        private RadioButton Param24RadioButtonC;
-        private RadioButton Param24RadioButtonB;
-        private RadioButton Param24RadioButtonA;
-        private GroupBox Param23GroupBox;
-        private RadioButton Param23RadioButtonD;
-        private RadioButton Param23RadioButtonC;
-        private RadioButton Param23RadioButtonB;
-        private RadioButton Param23RadioButtonA;
-        private Label Param23Label;
-        private GroupBox Param31_34_36GroupBox;
-        private GroupBox Param40GroupBox;
-        private Label Param40Label;
-        private CheckBox Param40CheckBoxC;
-        private CheckBox Param40CheckBoxB;
-        private CheckBox Param40CheckBoxA;
-        private GroupBox Param66_68_78_134GroupBox;
-        private RadioButton Param78RadioButtonC;
-        private RadioButton Param78RadioButtonB;
-        private RadioButton Param78RadioButtonA;
-        private Label Param68_69Label;
-        private TextBox Param68_69TextBox;
-        private Label Param66_67Label;
-        private TextBox Param66_67TextBox;
-        private CheckBox Param38CheckBox;
-        private Label ParamCommentLabel;
-        private Panel ParamCommentPanel;
-        private GroupBox Param78GroupBox;
-        private Label Param78Label;
-        private GroupBox Param36GroupBox;
-        private RadioButton Param36RadioButtonC;
-        private RadioButton Param36RadioButtonB;
-        private RadioButton Param36RadioButtonA;
-        private Label Param36Label;
-        private GroupBox Param40_45_60GroupBox;
-        private GroupBox Param45GroupBox;
-        private RadioButton Param45RadioButtonB;
-        private RadioButton Param45RadioButtonA;
-        private Label Param45Label;
-        private GroupBox Param60GroupBox;
-        private RadioButton Param60RadioButtonB;
-        private RadioButton Param60RadioButtonA;
-        private Label Param60Label;
-        private GroupBox Param61GroupBox;
-        private Label Param61LabelCc;
-        private Label Param61LabelCb;
-        private RadioButton Param61RadioButtonF;
-        private RadioButton Param61RadioButtonE;
-        private Label Param61LabelAc;
-        private Label Param61LabelBc;
-        private Label Param61LabelBb;
-        private Label Param61LabelCa;
-        private Label Param61LabelBa;
-        private Label Param61LabelAa;
-        private RadioButton Param61RadioButtonBb;
-        private RadioButton Param61RadioButtonBa;
-        private RadioButton Param61RadioButtonAb;
-        private RadioButton Param61RadioButtonAa;
-        private GroupBox Param108_109_133GroupBox;
-        private GroupBox Param109GroupBox;
-        private RadioButton Param109RadioButtonB;
-        private RadioButton Param109RadioButtonA;
-        private Label Param109Label;
-        private GroupBox Param108GroupBox;
-        private RadioButton Param108RadioButtonB;
-        private RadioButton Param108RadioButtonA;
-        private Label Param108Label;
-        private GroupBox Param113_114_115_116GroupBox;
-        private ComboBox Param113_114_115_116ComboBoxC;
-        private Label Param113_114_115_116LabelC;
-        private ComboBox Param113_114_115_116ComboBoxB;
-        private Label Param113_114_115_116LabelB;
-        private ComboBox Param113_114_115_116ComboBoxD;
-        private Label Param113_114_115_116LabelD;
-        private ComboBox Param113_114_115_116ComboBoxA;
-        private Label Param113_114_115_116LabelA;
-        private Label Param133Label;
-        private GroupBox Param133GroupBox;
-        private RadioButton Param133RadioButtonB;
-        private RadioButton Param133RadioButtonA;
-        private GroupBox Param122_124GroupBox;
-        private GroupBox Param124GroupBox;
-        private RadioButton Param124RadioButtonB;
-        private RadioButton Param124RadioButtonA;
-        private Label Param124Label;
-        private GroupBox Param122GroupBox;
-        private RadioButton Param122RadioButtonD;
-        private RadioButton Param122RadioButtonB;
-        private Label Param122Label;
-        private RadioButton Param122RadioButtonE;
-        private RadioButton Param122RadioButtonC;
-        private RadioButton Param122RadioButtonA;
-        private TableLayoutPanel ParameterCategoryTableLayoutPanel;
-        private Label ParameterCategoryLabelE;
-        private Label ParameterCategoryLabelC;
-        private Label ParameterCategoryLabelB;
-        private Label ParameterCategoryLabelD;
-        private Label ParameterCategoryLabelA;
-        private RadioButton Param108RadioButtonE;
-        private RadioButton Param108RadioButtonD;
-        private Label Param108LabelB;
-        private Label Param108LabelA;
-        private RadioButton Param108RadioButtonC;
-        private Button Param58Button;
-        private Button Param38Button;
-        private Button Param23_24_30Button;
-        private Button Param31_34_36Button;
-        private Button Param66_68_78_134Button;
-        private Button Param40_45_60Button;
-        private Button Param108_109_133Button;
-        private Button Param113_114_115_116Button;
-        private Button Param61Button;
-        private Button Param122_124Button;
-        private Label Param108LabelAB;
-        private Label ParameterResultLabel;
-        private TabControl ParamTabControl;
-        private TabPage ParamTabPageA;
-        private TabPage ParamTabPageB;
-        private DataGridViewTextBoxColumn ParamNo;
-        private DataGridViewTextBoxColumn ParamName;
-        private DataGridViewTextBoxColumn ParamRange;
-        private DataGridViewTextBoxColumn ParamMeaning;
-        private DataGridViewTextBoxColumn ParamValue;
-        private DataGridViewTextBoxColumn ParamValueROM;
-        private TabPage ParamTabPageC;
-        private TabPage ParamTabPageD;
-        private TabPage ParamTabPageE;
-        private TabPage ParamTabPageF;
-        private TabPage ParamTabPageG;
-        private TabPage ParamTabPageH;
-        private TabPage ParamTabPageI;
-        private GroupBox Param77GroupBoxA;
-        private GroupBox Param77GroupBoxB;
-        private RadioButton Param77RadioButtonBb;
-        private RadioButton Param77RadioButtonBa;
-        private RadioButton Param77RadioButtonAa;
-        private RadioButton Param77RadioButtonAe;
-        private Button Param77Button;
-        private RadioButton Param77RadioButtonAd;
-        private RadioButton Param77RadioButtonAc;
-        private RadioButton Param77RadioButtonAb;
-        private RadioButton Param77RadioButtonAf;
-        private RadioButton Param77RadioButtonAj;
-        private RadioButton Param77RadioButtonAi;
-        private RadioButton Param77RadioButtonAh;
-        private RadioButton Param77RadioButtonAg;
-        private RadioButton Param77RadioButtonBc;
-        private RadioButton Param77RadioButtonAz;
-        private RadioButton Param77RadioButtonAk;
-        private Label Param61LabelAb;
-        private CheckBox ParamChangeCheckBox;
-        private CheckBox ParamChangeUnlockIcon;
-        private CheckBox ParamChangeLockIcon;
-        private RadioButton Param109RadioButtonC;
-        private TextBox Memo;
-        private GroupBox Param150_161GroupBox;
-        private TextBox Param123_124TextBox;
-        private Button Param150_161Button;
-        private Label Param123_124Label;
-        private TextBox Param150_151TextBox;
-        private Label Param150_151Label;
-        private TextBox Param158_159TextBox;
-        private Label Param158_159Label;
-        private TextBox Param156_157TextBox;
-        private Label Param156_157Label;
-        private TextBox Param154_155TextBox;
-        private Label Param154_155Label;
-        private TextBox Param152_153TextBox;
-        private Label Param152_153Label;
-        private RadioButton Param78RadioButtonD;
-        private GroupBox Param134GroupBox;
-        private RadioButton Param134RadioButtonE;
-        private RadioButton Param134RadioButtonD;
-        private RadioButton Param134RadioButtonC;
-        private RadioButton Param134RadioButtonB;
-        private RadioButton Param134RadioButtonA;
-        private Label Param134Label;
-        private TextBox Param160_161TextBox;
-        private Label Param160_161Label;
-        private Button ParamInitializeButton;
-        private CheckBox Param58CheckBoxJ;
-        private CheckBox Param58CheckBoxI;
 
         /// <summary>
         /// This empty list is replaced in the constructor by the caller's list. It holds data only
@@ -324,6 +91,148 @@ namespace TalteVik
         private System.Collections.Generic.List<string> _paramNameList = new System.Collections.Generic.List<string>();
         private System.Collections.Generic.List<string> _paramRangeList = new System.Collections.Generic.List<string>();
         private System.Collections.Generic.List<string> _paramMeaningList = new System.Collections.Generic.List<string>();
+
+        /// <summary>
+        /// パラメータ一覧ファイル名
+        /// The parameter table that ships beside the program. The project file copies
+        /// src/ParameterList.txt to the output directory, which is DirectoryAddress at run time.
+        /// </summary>
+        internal const string ParamListFileName = "ParameterList.txt";
+
+        /// <summary>
+        /// 予備パラメータの印
+        /// A name field (Japanese or English) with exactly this text marks a reserved row. It is
+        /// shown as 予備 or Reserve in developer mode and as メーカ使用 or Used by manufacturer
+        /// otherwise, the texts that the tab filter and the colour code compare against.
+        /// </summary>
+        internal const string ParamListReservedMark = "*reserved*";
+
+        /// <summary>
+        /// パラメータ一覧の作成
+        /// Clears the four lists and refills them for parameters 0-199 in the current language
+        /// from ParameterList.txt in DirectoryAddress. It runs from languageLibrary, before
+        /// _developer and _firmNo are set, and again from the constructor and on every language
+        /// switch, so it never throws: a missing or unreadable file leaves every row with its
+        /// number as its name ("#0" to "#199") and an empty range and meaning.
+        /// </summary>
+        internal void paramListNew()
+        {
+
+            string path = null;
+            try
+            {
+                path = System.IO.Path.Combine(DirectoryAddress, ParamListFileName);
+            }
+            catch
+            {
+            }
+            paramListRead(path, _language, _developer, _firmNo, _paramNoList, _paramNameList, _paramRangeList, _paramMeaningList);
+        }
+
+        /// <summary>
+        /// パラメータ一覧ファイルの読込
+        /// Fills the four lists with exactly 200 non-null entries, indexed by parameter number. Each
+        /// line of the file is "No, 名前, 設定範囲, 内容, Name, Range, Meaning" separated by tabs,
+        /// with an optional 8th field holding a firmware number. A line with that field is used
+        /// only when firmNo is at least that number, and then replaces the line without it (the
+        /// highest such number wins). Lines that do not start with a number from 0 to 199 are
+        /// skipped, and missing fields count as empty. The English columns are used for
+        /// "English", the Japanese ones for any other language. An empty name gives "#" plus the
+        /// number, and _paramNoList always holds "#" plus the number.
+        /// </summary>
+        internal static void paramListRead(string path, string language, bool developer, int firmNo,
+            System.Collections.Generic.List<string> noList, System.Collections.Generic.List<string> nameList,
+            System.Collections.Generic.List<string> rangeList, System.Collections.Generic.List<string> meaningList)
+        {
+            const int count = 200;
+            bool english = language == "English";
+            string reservedName = english
+                ? (developer ? "Reserve" : "Used by manufacturer")
+                : (developer ? "予備" : "メーカ使用");
+
+            string[] names = new string[count];
+            string[] ranges = new string[count];
+            string[] meanings = new string[count];
+            // The firmware number of the line each row was taken from, -1 while none was taken.
+            int[] lineFirm = new int[count];
+            for (int i = 0; i < count; i++)
+            {
+                names[i] = "#" + i;
+                ranges[i] = "";
+                meanings[i] = "";
+                lineFirm[i] = -1;
+            }
+
+            string[] lines = null;
+            try
+            {
+                if (!string.IsNullOrEmpty(path) && System.IO.File.Exists(path))
+                {
+                    lines = System.IO.File.ReadAllLines(path, System.Text.Encoding.UTF8);
+                }
+            }
+            catch
+            {
+                lines = null;
+            }
+
+            if (lines != null)
+            {
+                foreach (string line in lines)
+                {
+                    if (string.IsNullOrEmpty(line))
+                    {
+                        continue;
+                    }
+                    string[] fields = line.Split('\t');
+                    int no;
+                    if (!int.TryParse(fields[0].Trim(), System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out no) || no < 0 || no >= count)
+                    {
+                        continue;
+                    }
+                    int firm = 0;
+                    string firmText = fields.Length > 7 ? fields[7].Trim() : "";
+                    if (firmText != "" && !int.TryParse(firmText, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out firm))
+                    {
+                        continue;
+                    }
+                    // A line for a newer firmware than the connected one is not used, and a line
+                    // for an older firmware than the one already taken does not replace it.
+                    if (firm > firmNo || firm < lineFirm[no])
+                    {
+                        continue;
+                    }
+                    lineFirm[no] = firm;
+
+                    int column = english ? 4 : 1;
+                    string name = fields.Length > column ? fields[column].Trim() : "";
+                    // The mark in either name field reserves the row in both languages.
+                    if ((fields.Length > 1 && fields[1].Trim() == ParamListReservedMark)
+                        || (fields.Length > 4 && fields[4].Trim() == ParamListReservedMark))
+                    {
+                        names[no] = reservedName;
+                    }
+                    else
+                    {
+                        names[no] = name != "" ? name : "#" + no;
+                    }
+                    ranges[no] = fields.Length > column + 1 ? fields[column + 1].Trim() : "";
+                    meanings[no] = fields.Length > column + 2 ? fields[column + 2].Trim() : "";
+                }
+            }
+
+            noList.Clear();
+            nameList.Clear();
+            rangeList.Clear();
+            meaningList.Clear();
+            for (int i = 0; i < count; i++)
+            {
+                noList.Add("#" + i);
+                nameList.Add(names[i]);
+                rangeList.Add(ranges[i]);
+                meaningList.Add(meanings[i]);
+            }
+        }
 
         #region コンストラクタ
 

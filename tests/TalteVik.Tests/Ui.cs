@@ -1,0 +1,87 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace TalteVik.Tests
+{
+    /// <summary>Runs window code on an STA thread and reaches the windows' private members.</summary>
+    static class Ui
+    {
+        public static void RunSta(Action body)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            return (T)Member(target.GetType(), name, f => f.GetValue(target), p => p.GetValue(target));
+        }
+
+        public static void Set(object target, string name, object value)
+        {
+            Member(target.GetType(), name, f => { f.SetValue(target, value); return null; }, p => { p.SetValue(target, value); return null; });
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (m.Name == name && m.GetParameters().Length == args.Length) return m.Invoke(target, args);
+            }
+            throw new MissingMethodException(target.GetType().Name, name);
+        }
+
+        static object Member(Type type, string name, Func<FieldInfo, object> field, Func<PropertyInfo, object> property)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, all);
+                if (f != null) return field(f);
+                PropertyInfo p = t.GetProperty(name, all);
+                if (p != null) return property(p);
+            }
+            throw new MissingMemberException(type.Name, name);
+        }
+
+        /// <summary>Calls act on the first open window of type TForm (a modal dialog too), once.</summary>
+        public static void WhenOpen<TForm>(Action<TForm> act) where TForm : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is TForm && form.Visible)
+                    {
+                        timer.Stop();
+                        act((TForm)form);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers the Connection dialog offline with the given firmware and shows MainForm.</summary>
+        public static MainForm StartOffline(string firmware)
+        {
+            var mainForm = new MainForm();
+            WhenOpen<Connection>(c =>
+            {
+                Get<RadioButton>(c, "ConnectRadioButtonOFF").Checked = true;
+                Get<TextBox>(c, "FirmTextBox").Text = firmware;
+                Get<Button>(c, "ConnectButton").PerformClick();
+            });
+            mainForm.Show();
+            return mainForm;
+        }
+    }
+}

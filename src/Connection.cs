@@ -293,10 +293,9 @@ namespace TalteVik
                 string getCom = "";
                 // The bridge can appear under Win32_SerialPort, Win32_PnPEntity or both, so both
                 // classes are searched. A failure in one does not stop the other.
-                ManagementClass manageClass = new ManagementClass("Win32_SerialPort");
-
                 try
                 {
+                    ManagementClass manageClass = new ManagementClass("Win32_SerialPort");
                     foreach (var obj in manageClass.GetInstances())
                     {
                         getCom = "";
@@ -356,8 +355,6 @@ namespace TalteVik
                 {
                 }
 
-                ManagementClass manageClass2 = new ManagementClass("Win32_PnPEntity");
-
                 string Name2 = "";
                 string devID2 = "";
                 string caption2 = "";
@@ -365,6 +362,7 @@ namespace TalteVik
 
                 try
                 {
+                    ManagementClass manageClass2 = new ManagementClass("Win32_PnPEntity");
                     foreach (var obj in manageClass2.GetInstances())
                     {
                         getCom2 = "";

@@ -117,7 +117,6 @@ namespace TalteVik
         /// </summary>
         internal void paramListNew()
         {
-
             string path = null;
             try
             {

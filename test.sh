@@ -9,7 +9,7 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
 work=$(mktemp -d)
 cd "$work"
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" \
+LD_PRELOAD="$root/stubs/Driver/bin/libptyfix.so" xvfb-run -a -s "-screen 0 1280x1024x24" \
     mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
     "$root/tests/TalteVik.Tests/bin/Debug/net48/TalteVik.Tests.dll" -parallel none -noshadow -xml "$work/results.xml" | tee "$work/output.txt"
 status=${PIPESTATUS[0]}

@@ -272,6 +272,11 @@ namespace TalteVik
             this.MainPanel.Name = "MainPanel";
             this.MainPanel.Size = new System.Drawing.Size(1000, 714);
             // 
+            // serialPort
+            // 
+            // Replies are read by the bytes already received; an empty read waits no longer than this.
+            this.serialPort.ReadTimeout = 1;
+            // 
             // backgroundWorker
             // 
             this.backgroundWorker.WorkerSupportsCancellation = true;

@@ -20,6 +20,8 @@ namespace TalteVik.Tests
                 Assert.False(Ui.Get<bool>(mainForm, "Connecting"));
                 Assert.Equal(200, Ui.Get<List<string>>(mainForm, "_progListA").Count);
                 mainForm.Close();
+                // Closing keeps the program table as the next start's default.
+                Assert.True(System.IO.File.Exists(@"C:\RALREVAN\DefaultProgram.config"));
             });
         }
 

@@ -70,6 +70,18 @@ namespace TalteVik.Tests
             timer.Start();
         }
 
+        /// <summary>Closes every message box that opens on this thread from now on.</summary>
+        public static void CloseMessageBoxes()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.GetType().Name.Contains("MessageBox")) { form.Close(); return; }
+            };
+            timer.Start();
+        }
+
         /// <summary>Answers the Connection dialog offline with the given firmware and shows MainForm.</summary>
         public static MainForm StartOffline(string firmware)
         {

@@ -35,7 +35,7 @@ namespace TalteVik.Tests
         public void APortThatWontOpenLeavesTheProgramOffline()
         {
             // A port that is listed but can't be opened: a link to nothing.
-            string port = "/dev/ttyUSB1999";
+            string port = "/dev/ttyUSB" + (3000 + System.Diagnostics.Process.GetCurrentProcess().Id % 1000);
             System.Diagnostics.Process.Start("ln", "-sfn /nonexistent " + port).WaitForExit();
             try
             {

@@ -32,6 +32,39 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void TheModelDialogAfterConnectingWritesTheChosenMotorToTheDriver()
+        {
+            using (var driver = new DriverStandIn())
+            {
+                Ui.RunSta(() =>
+                {
+                    Model model = null;
+                    Ui.WhenOpen<Model>(m =>
+                    {
+                        model = m;
+                        Ui.Get<ComboBox>(m, "MotorComboBox").SelectedIndex = 2;
+                        Ui.Get<Button>(m, "ModelOKButton").PerformClick();
+                    });
+                    var mainForm = new MainForm();
+                    Ui.WhenOpen<Connection>(c =>
+                    {
+                        Ui.Get<RadioButton>(c, "ConnectRadioButtonON").Checked = true;
+                        ComboBox ports = Ui.Get<ComboBox>(c, "ComNoComboBox");
+                        ports.SelectedIndex = ports.Items.IndexOf(driver.Port);
+                        c.ModelCheckBox.Checked = true;
+                        Ui.Get<Button>(c, "ConnectButton").PerformClick();
+                    });
+                    mainForm.Show();
+                    Assert.True(model._update);
+                    Assert.NotEqual("1", mainForm._paramList[77]);
+                    Assert.Equal(model._model.ToString(), mainForm._paramList[77]);
+                    Assert.Equal(model._specTorA.ToString(), mainForm._paramList[161]);
+                    mainForm.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void APortThatWontOpenLeavesTheProgramOffline()
         {
             // A port that is listed but can't be opened: a link to nothing.

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -8,13 +10,30 @@ namespace TalteVik.Tests
     /// <summary>Runs window code on an STA thread and reaches the windows' private members.</summary>
     static class Ui
     {
+        // One UI thread for the whole run: Mono hands every BackgroundWorker completion to the
+        // first thread that made a window, so each test's windows must live on that thread too.
+        static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
+        static readonly List<System.Windows.Forms.Timer> Timers = new List<System.Windows.Forms.Timer>();
+
+        static Ui()
+        {
+            var thread = new Thread(() => { foreach (Action action in Work.GetConsumingEnumerable()) action(); }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
         public static void RunSta(Action body)
         {
             Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            var done = new ManualResetEventSlim();
+            Work.Add(() =>
+            {
+                try { body(); } catch (Exception e) { error = e; }
+                foreach (var timer in Timers) timer.Dispose();
+                Timers.Clear();
+                done.Set();
+            });
+            done.Wait();
             if (error != null) throw new Exception(error.Message, error);
         }
 
@@ -55,6 +74,7 @@ namespace TalteVik.Tests
         public static void WhenOpen<TForm>(Action<TForm> act) where TForm : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
@@ -74,6 +94,7 @@ namespace TalteVik.Tests
         public static void CloseMessageBoxes()
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)

@@ -389,11 +389,19 @@ namespace ServoDriverStandIn
                 (int)Math.Round(Current() * 3072 * Math.Sqrt(2)) };
         }
 
-        static string SampleLine() { var s = Sample(); return string.Format(Inv, "{0},{1},{2},{3}\r", s[0], s[1], s[2], s[3]); }
+        // From 2.20 channel 4 has type 3 in p140 (bits 12-15): the current as a float in Arms.
+        static bool FloatCurrent { get { return Fw >= 220 && (Ram[140] >> 12 & 15) == 3; } }
+
+        static string SampleLine()
+        {
+            var s = Sample();
+            return string.Format(Inv, "{0},{1},{2},{3}\r", s[0], s[1], s[2], FloatCurrent ? ((float)Current()).ToString("R", Inv) : s[3].ToString(Inv));
+        }
 
         static string RealtimeLine()
         {
             var s = Sample();                                  // encoder speed goes out sign-inverted
+            if (FloatCurrent) s[3] = BitConverter.ToInt32(BitConverter.GetBytes((float)Current()), 0);
             return string.Format(Inv, "#{0:X8},{1:X8},{2:X8},{3:X8}", s[0], s[1], -s[2], s[3]);
         }
 

@@ -73,6 +73,7 @@ namespace TalteVik.Tests
                     foreach (string series in Channels)
                         Assert.Equal(501, Ui.Get<Series>(graph, series).Points.Count);
                     Assert.All(Values(graph, "_seriesB"), v => Assert.InRange(v, 300, 500));
+                    Assert.All(Values(graph, "_seriesD"), v => Assert.InRange(v, 0.1, 3));   // from 2.20 a float in Arms
                     Assert.Equal(500, Ui.Get<Series>(graph, "_seriesA").Points[500].XValue);
 
                     // Data output writes what is drawn; data load draws the file again.

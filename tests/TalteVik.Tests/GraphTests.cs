@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -18,18 +17,6 @@ namespace TalteVik.Tests
         {
             Ui.Call(mainForm, "graphToolStripMenuItem_Click", null, EventArgs.Empty);
             return Ui.Get<Graph>(mainForm, "_graph");
-        }
-
-        /// <summary>
-        /// Mono's WindowsFormsSynchronizationContext posts every completion, a BackgroundWorker's
-        /// too, to one control made on the first UI thread of the process. Each test has a thread
-        /// of its own, so the control is made again on this one.
-        /// </summary>
-        static void PostToThisThread()
-        {
-            var control = new System.Windows.Forms.Control();
-            control.CreateControl();
-            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, control);
         }
 
         /// <summary>Servo on and a jog at 80 %, so that the captured channels are not zero.</summary>
@@ -59,7 +46,6 @@ namespace TalteVik.Tests
                 Ui.RunSta(() =>
                 {
                     Ui.CloseMessageBoxes();
-                    PostToThisThread();
                     MainForm mainForm = driver.StartConnected();
                     Graph graph = OpenGraph(mainForm);
                     Jog(mainForm);
@@ -99,7 +85,6 @@ namespace TalteVik.Tests
                 Ui.RunSta(() =>
                 {
                     Ui.CloseMessageBoxes();
-                    PostToThisThread();
                     MainForm mainForm = driver.StartConnected();
                     Graph graph = OpenGraph(mainForm);
                     Jog(mainForm);

@@ -655,8 +655,8 @@ namespace TalteVik
                             
                             break;
                         case "English":
-                            System.Windows.Forms.MessageBox.Show("Parameter save completed");
-                            _mainForm.toolStripStatusLabel.Text = "Parameter save completed";
+                            System.Windows.Forms.MessageBox.Show("Parameter initialize completed");
+                            _mainForm.toolStripStatusLabel.Text = "Parameter initialize completed";
                            break;
                         default:
                             break;
@@ -671,7 +671,7 @@ namespace TalteVik
                             _mainForm.toolStripStatusLabel.Text = "パラメータ初期化完了";
                             break;
                         case "English":
-                            _mainForm.toolStripStatusLabel.Text = "Parameter save completed";
+                            _mainForm.toolStripStatusLabel.Text = "Parameter initialize completed";
                             break;
                         default:
                             break;
@@ -692,8 +692,8 @@ namespace TalteVik
                         _mainForm.toolStripStatusLabel.Text = "パラメータ初期化失敗";
                         break;
                     case "English":
-                        System.Windows.Forms.MessageBox.Show("Parameter save failured", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        _mainForm.toolStripStatusLabel.Text = "Parameter save failured";
+                        System.Windows.Forms.MessageBox.Show("Parameter initialize failured", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        _mainForm.toolStripStatusLabel.Text = "Parameter initialize failured";
                         break;
                     default:
                         break;

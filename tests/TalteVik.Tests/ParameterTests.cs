@@ -85,6 +85,33 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void EnterAfterAnEditSendsOnlyThatRow()
+        {
+            using (var driver = new DriverStandIn())
+            {
+                Ui.RunSta(() =>
+                {
+                    List<string> messages = PressOkOnMessageBoxes();
+                    MainForm mainForm = Connect(driver);
+                    Parameter param = Open(mainForm);
+                    DataGridView grid = Grid(param);
+                    grid.Rows[63].Cells[4].Value = "500";
+                    grid.CurrentCell = grid[4, 62];
+                    grid.Rows[62].Cells[4].Value = "1500";
+                    Ui.Call(param, "ParamDataGridView_CellEndEdit", grid, new DataGridViewCellEventArgs(4, 62));
+                    Ui.Call(param, "ParamDataGridView_KeyPress", grid, new KeyPressEventArgs('\r'));
+                    Assert.Contains("#62 パラメータ転送します", messages);
+                    Assert.Equal("#62 転送完了", Ui.Get<Label>(param, "ParameterResultLabel").Text);
+
+                    Ui.Get<Button>(param, "ParamUpdateButton").PerformClick();
+                    Assert.Equal("1500", grid.Rows[62].Cells[4].Value);
+                    Assert.Equal("10000", grid.Rows[63].Cells[4].Value);
+                    mainForm.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void TheLockKeepsBlueRowsFromTheDriverUntilItIsOpened()
         {
             using (var driver = new DriverStandIn())

@@ -12,6 +12,11 @@ mkdir -p "$run"
 cp "$root/stubs/WT1800Linker/bin/WT1800Linker.dll" "$run/"
 "$root/stubs/Driver/run-driver.sh" "$port" --control "$run/driver.ctl" --abs-link "$abs" &
 pids=$!
+# The alarm mail goes to mail.company.example (login on 143, SMTP on 25): point it at this machine,
+# where the mail stand-ins keep each message in the Maildir $run/mail.
+grep -q ' mail.company.example$' /etc/hosts || echo '127.0.0.1 mail.company.example' >> /etc/hosts
+/usr/bin/python3 "$root/stubs/Mail/mail-standin.py" "$run/mail" &
+pids="$pids $!"
 trap 'kill $pids 2>/dev/null' EXIT
 sleep 2
 cd "$run"

@@ -19,7 +19,7 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = driver.StartConnected();
+                    MainForm mainForm = StartConnected(driver);
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
                     Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text = "3";
@@ -54,7 +54,7 @@ namespace TalteVik.Tests
                 driver.Control("set 67 30000");                // forward soft limit (parameters 66/67) at 30000 pulses
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = driver.StartConnected();
+                    MainForm mainForm = StartConnected(driver);
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
                     Ui.Get<TextBox>(endurance, "MailAddressTextBox").Text = address;
@@ -91,7 +91,7 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = driver.StartConnected();
+                    MainForm mainForm = StartConnected(driver);
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
                     Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = true;
@@ -113,7 +113,7 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = driver.StartConnected();
+                    MainForm mainForm = StartConnected(driver);
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
                     Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = true;
@@ -145,12 +145,99 @@ namespace TalteVik.Tests
             }
         }
 
+        [Fact]
+        public void EnduranceSettingsSaveToAFileAndLoadBackIntoTheWindow()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "endurance" + Guid.NewGuid().ToString("N") + ".txt");
+            try
+            {
+                Ui.RunSta(() =>
+                {
+                    MainForm mainForm = Ui.StartOffline("2.10");
+                    Ui.CloseMessageBoxes();
+                    Ui.Call(mainForm, "enduranceToolStripMenuItem_Click", null, EventArgs.Empty);
+                    TestEndurance endurance = Ui.Get<TestEndurance>(mainForm, "_testEndurance");
+                    Ui.Get<TextBox>(endurance, "MailAddressTextBox").Text = "operator@company.example";
+                    Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text = "7";
+                    Ui.Get<TextBox>(endurance, "RoundTripTextBox").Text = "12";
+                    Ui.Get<TextBox>(endurance, "EnduranceTestIntervalTextBox").Text = "250";
+                    Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = true;
+                    AnswerFileDialog(file);
+                    Ui.Get<Button>(endurance, "EnduranceConfigSaveButton").PerformClick();
+                    Assert.Equal(new[] { "operator@company.example", "7", "12", "250", "True" }, File.ReadAllLines(file));
+
+                    Ui.Get<TextBox>(endurance, "MailAddressTextBox").Text = "other@company.example";
+                    Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text = "1";
+                    Ui.Get<TextBox>(endurance, "RoundTripTextBox").Text = "1";
+                    Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = false;
+                    AnswerFileDialog(file);
+                    Ui.Get<Button>(endurance, "EnduranceConfigLoadButton").PerformClick();
+                    Assert.Equal("operator@company.example", Ui.Get<TextBox>(endurance, "MailAddressTextBox").Text);
+                    Assert.Equal("7", Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text);
+                    Assert.Equal("12", Ui.Get<TextBox>(endurance, "RoundTripTextBox").Text);
+                    Assert.Equal("250", Ui.Get<TextBox>(endurance, "EnduranceTestIntervalTextBox").Text);
+                    Assert.True(Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked);
+                    mainForm.Close();
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>Answers the next open or save file dialog (Mono's own dialog form) with path.</summary>
+        internal static void AnswerFileDialog(string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.GetType().Name != "DialogForm" || !form.Visible) continue;
+                    timer.Stop();
+                    object dialog = Ui.Get<object>(form, "owner");
+                    Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// driver.StartConnected, with the BackgroundWorker's completions sent to this thread. Mono's
+        /// WindowsFormsSynchronizationContext posts them to a control made on the first thread that
+        /// used it; once that test's thread has ended, they never arrive, IsBusy stays true and the
+        /// worker is never started again after a command from a window.
+        /// </summary>
+        internal static MainForm StartConnected(DriverStandIn driver)
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new ThisThread());
+            return driver.StartConnected();
+        }
+
+        sealed class ThisThread : SynchronizationContext
+        {
+            readonly System.Windows.Forms.Control _control = new System.Windows.Forms.Control();
+            public ThisThread() { _control.CreateControl(); }
+            public override void Post(SendOrPostCallback d, object state) { _control.BeginInvoke(d, state); }
+            public override void Send(SendOrPostCallback d, object state) { _control.Invoke(d, state); }
+        }
+
         static TestEndurance Open(MainForm mainForm)
         {
             // The worker's idle pass sets the step to the start number before a run can begin.
             Assert.True(DriverStandIn.WaitFor(() => Ui.Get<int>(mainForm, "ContinueModeNumber") == 1));
             Ui.Call(mainForm, "enduranceToolStripMenuItem_Click", null, EventArgs.Empty);
-            return Ui.Get<TestEndurance>(mainForm, "_testEndurance");
+            var endurance = Ui.Get<TestEndurance>(mainForm, "_testEndurance");
+            // The settings come back from the default file the last program left; these tests set their own.
+            Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text = "1";
+            Ui.Get<TextBox>(endurance, "RoundTripTextBox").Text = "1";
+            Ui.Get<TextBox>(endurance, "EnduranceTestIntervalTextBox").Text = "100";
+            Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = false;
+            return endurance;
         }
 
         /// <summary>The mail host's stand-ins (stubs/Mail) with the hosts entry that points the program's mail host here.</summary>

@@ -105,18 +105,18 @@ namespace TalteVik
         // 開始ボタンクリック時の処理 />
         private void AprButton_Click(object sender, EventArgs e)
         {
-            // シリアルポートの読込
-            AprSerialPort = new SerialPort(
-              AprComNoComboBox.Text,
-              int.Parse(AprBaudRateComboBox.Text),
-              Parity.None,
-              8,
-              StopBits.One);
-            // 指定したCOMポートを開く
             try
             {
-                // If Open fails, the result box keeps its old text and the port is still closed
-                // and disposed below.
+                // シリアルポートの読込
+                AprSerialPort = new SerialPort(
+                  AprComNoComboBox.Text,
+                  int.Parse(AprBaudRateComboBox.Text),
+                  Parity.None,
+                  8,
+                  StopBits.One);
+                // 指定したCOMポートを開く
+                // If the baud rate is not a number or Open fails, the result box keeps its old
+                // text and the port is still closed and disposed below.
                 this.AprSerialPort.Open();
                 this.AprSerialPort.DtrEnable = true;
                 this.AprSerialPort.RtsEnable = true;

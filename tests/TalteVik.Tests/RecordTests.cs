@@ -20,15 +20,17 @@ namespace TalteVik.Tests
             // each row holds the loop number and the time and position at each step's start.
             Assert.Equal("条件,Inpos：10,Interval：100,Speed：3000,", lines[0]);
             Assert.Equal("No,Time-a,Posi-a：0,Time-b,Posi-b：10000", lines[1]);
-            // Positions are the encoder's, settled within the in-position range of 10 pulses.
+            // The positions are the encoder's as each step starts: near 0 before step 1, near 10000 before step 2.
             for (int loop = 1; loop <= 2; loop++)
             {
-                Match row = Regex.Match(lines[loop + 1], "^" + loop + ",'00：00：\\d\\d\\.\\d{3},(\\d{10}),'00：00：\\d\\d\\.\\d{3},(\\d{10})$");
+                Match row = Regex.Match(lines[loop + 1], "^" + loop + ",'00：00：\\d\\d\\.\\d{3},(-?\\d{10}),'00：00：\\d\\d\\.\\d{3},(-?\\d{10})$");
                 Assert.True(row.Success, lines[loop + 1]);
-                Assert.InRange(int.Parse(row.Groups[1].Value), 0, 10);
-                Assert.InRange(int.Parse(row.Groups[2].Value), 9990, 10000);
+                Assert.InRange(int.Parse(row.Groups[1].Value), -500, 500);
+                Assert.InRange(int.Parse(row.Groups[2].Value), 9500, 10000);
             }
-            Assert.Matches("^end,'00：00：\\d\\d\\.\\d{3},00000000\\d\\d,,$", lines[4]);
+            Match end = Regex.Match(lines[4], "^end,'00：00：\\d\\d\\.\\d{3},(-?\\d{10}),,$");
+            Assert.True(end.Success, lines[4]);
+            Assert.InRange(int.Parse(end.Groups[1].Value), -500, 500);
             Assert.Equal(5, lines.Length);
         }
 

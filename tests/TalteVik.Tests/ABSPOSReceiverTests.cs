@@ -14,7 +14,7 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = EnduranceTests.StartConnected(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Assert.Equal(".\r", mainForm.commandTeraTerm("$O", 1));
                     Assert.Equal(".\r", mainForm.commandTeraTerm("$A12345,50", 1));
                     Assert.True(DriverStandIn.WaitFor(() => mainForm.commandTeraTerm("$E", 1) == "0000012345\r"));

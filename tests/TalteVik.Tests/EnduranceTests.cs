@@ -18,7 +18,7 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = StartConnected(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
                     Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text = "3";
@@ -52,7 +52,7 @@ namespace TalteVik.Tests
                 driver.Control("set 67 30000");                // forward soft limit (parameters 66/67) at 30000 pulses
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = StartConnected(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
                     Ui.Get<TextBox>(endurance, "MailAddressTextBox").Text = address;
@@ -89,7 +89,7 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = StartConnected(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
                     Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = true;
@@ -111,7 +111,7 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = StartConnected(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
                     Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = true;
@@ -160,7 +160,7 @@ namespace TalteVik.Tests
                     Ui.Get<TextBox>(endurance, "RoundTripTextBox").Text = "12";
                     Ui.Get<TextBox>(endurance, "EnduranceTestIntervalTextBox").Text = "250";
                     Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = true;
-                    AnswerFileDialog(file);
+                    Ui.AnswerFileDialog(file);
                     Ui.Get<Button>(endurance, "EnduranceConfigSaveButton").PerformClick();
                     Assert.Equal(new[] { "operator@company.example", "7", "12", "250", "True" }, File.ReadAllLines(file));
 
@@ -168,7 +168,7 @@ namespace TalteVik.Tests
                     Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text = "1";
                     Ui.Get<TextBox>(endurance, "RoundTripTextBox").Text = "1";
                     Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = false;
-                    AnswerFileDialog(file);
+                    Ui.AnswerFileDialog(file);
                     Ui.Get<Button>(endurance, "EnduranceConfigLoadButton").PerformClick();
                     Assert.Equal("operator@company.example", Ui.Get<TextBox>(endurance, "MailAddressTextBox").Text);
                     Assert.Equal("7", Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text);
@@ -182,46 +182,6 @@ namespace TalteVik.Tests
             {
                 File.Delete(file);
             }
-        }
-
-        /// <summary>Answers the next open or save file dialog (Mono's own dialog form) with path.</summary>
-        internal static void AnswerFileDialog(string path)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form.GetType().Name != "DialogForm" || !form.Visible) continue;
-                    timer.Stop();
-                    object dialog = Ui.Get<object>(form, "owner");
-                    Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                    Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
-                    return;
-                }
-            };
-            timer.Start();
-        }
-
-        /// <summary>
-        /// driver.StartConnected, with the BackgroundWorker's completions sent to this thread. Mono's
-        /// WindowsFormsSynchronizationContext posts them to a control made on the first thread that
-        /// used it; once that test's thread has ended, they never arrive, IsBusy stays true and the
-        /// worker is never started again after a command from a window.
-        /// </summary>
-        internal static MainForm StartConnected(DriverStandIn driver)
-        {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new ThisThread());
-            return driver.StartConnected();
-        }
-
-        sealed class ThisThread : SynchronizationContext
-        {
-            readonly System.Windows.Forms.Control _control = new System.Windows.Forms.Control();
-            public ThisThread() { _control.CreateControl(); }
-            public override void Post(SendOrPostCallback d, object state) { _control.BeginInvoke(d, state); }
-            public override void Send(SendOrPostCallback d, object state) { _control.Invoke(d, state); }
         }
 
         static TestEndurance Open(MainForm mainForm)

@@ -63,7 +63,7 @@ namespace TalteVik.Tests
                 Ui.RunSta(() =>
                 {
                     Ui.CloseMessageBoxes();
-                    MainForm mainForm = Connect(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Parameter param = Open(mainForm);
                     DataGridView grid = Grid(param);
                     grid.Rows[62].Cells[4].Value = "1500";
@@ -91,8 +91,8 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    List<string> messages = PressOkOnMessageBoxes();
-                    MainForm mainForm = Connect(driver);
+                    List<string> messages = Ui.PressOkOnMessageBoxes();
+                    MainForm mainForm = driver.StartConnected();
                     Parameter param = Open(mainForm);
                     DataGridView grid = Grid(param);
                     grid.Rows[63].Cells[4].Value = "500";
@@ -119,7 +119,7 @@ namespace TalteVik.Tests
                 Ui.RunSta(() =>
                 {
                     Ui.CloseMessageBoxes();
-                    MainForm mainForm = Connect(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Parameter param = Open(mainForm);
                     DataGridView grid = Grid(param);
                     Assert.True(grid.Rows[37].Cells[4].ReadOnly);
@@ -148,7 +148,7 @@ namespace TalteVik.Tests
                 Ui.RunSta(() =>
                 {
                     Ui.CloseMessageBoxes();
-                    MainForm mainForm = Connect(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Parameter param = Open(mainForm);
                     DataGridView grid = Grid(param);
                     grid.Rows[62].Cells[4].Value = "1500";
@@ -183,7 +183,7 @@ namespace TalteVik.Tests
                 Ui.RunSta(() =>
                 {
                     Ui.CloseMessageBoxes();
-                    MainForm mainForm = Connect(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Parameter param = Open(mainForm);
                     Grid(param).Rows[62].Cells[4].Value = "1500";
                     Ui.Get<Button>(param, "ParamTransferButton").PerformClick();
@@ -245,11 +245,11 @@ namespace TalteVik.Tests
                 {
                     Ui.RunSta(() =>
                     {
-                        List<string> messages = PressOkOnMessageBoxes();
-                        MainForm mainForm = Connect(driver);
+                        List<string> messages = Ui.PressOkOnMessageBoxes();
+                        MainForm mainForm = driver.StartConnected();
                         Parameter param = Open(mainForm);
                         DataGridView grid = Grid(param);
-                        AnswerFileDialog(path);
+                        Ui.AnswerFileDialog(path);
                         Ui.Call(mainForm, "saveToolStripMenuItem_Click", null, EventArgs.Empty);
                         string[] lines = File.ReadAllLines(path);
                         Assert.Equal(201, lines.Length);
@@ -258,7 +258,7 @@ namespace TalteVik.Tests
 
                         grid.Rows[62].Cells[4].Value = "1500";
                         Ui.Get<Button>(param, "ParamTransferButton").PerformClick();
-                        AnswerFileDialog(path);
+                        Ui.AnswerFileDialog(path);
                         Ui.Call(mainForm, "loadToolStripMenuItem_Click", null, EventArgs.Empty);
                         Assert.Contains("パラメータ読込、転送完了 (200/200)", messages);
                         Ui.Get<Button>(param, "ParamUpdateButton").PerformClick();
@@ -286,7 +286,7 @@ namespace TalteVik.Tests
                     MainForm mainForm = Ui.StartOffline("2.20");
                     DataGridView grid = Grid(Open(mainForm));
                     grid.Rows[3].Cells[4].Value = "9";
-                    AnswerFileDialog(path);
+                    Ui.AnswerFileDialog(path);
                     Ui.Call(mainForm, "loadToolStripMenuItem_Click", null, EventArgs.Empty);
                     Assert.Equal(new[] { "5", "7", "-25536", "0" }, Enumerable.Range(0, 4).Select(i => (string)grid.Rows[i].Cells[4].Value));
                     Assert.Equal(200, mainForm._paramList.Count);
@@ -313,7 +313,7 @@ namespace TalteVik.Tests
                     var saved = lists.Select(l => l.ToList()).ToArray();
                     string start = Ui.Get<string>(mainForm, "_continueStartNumber");
                     string unit = Ui.Get<string>(mainForm, "_continueSpeedUnit");
-                    AnswerFileDialog(path);
+                    Ui.AnswerFileDialog(path);
                     Ui.Call(mainForm, "saveProgToolStripMenuItem_Click", null, EventArgs.Empty);
                     Assert.Equal(6 + 4 * 200, File.ReadAllLines(path).Length);
 
@@ -321,7 +321,7 @@ namespace TalteVik.Tests
                     lists[3][199] = "77";
                     Ui.Set(mainForm, "_continueStartNumber", "9");
                     Ui.Set(mainForm, "_continueSpeedUnit", unit == "rpm" ? "%" : "rpm");
-                    AnswerFileDialog(path);
+                    Ui.AnswerFileDialog(path);
                     Ui.Call(mainForm, "loadProgToolStripMenuItem_Click", null, EventArgs.Empty);
                     for (int i = 0; i < 4; i++)
                     {
@@ -338,21 +338,6 @@ namespace TalteVik.Tests
             }
         }
 
-        /// <summary>
-        /// driver.StartConnected, after pointing Mono's posts to the UI thread at this thread. Mono
-        /// keeps one static control for WindowsFormsSynchronizationContext.Post, made on the first
-        /// thread that used Windows Forms; once an earlier test's thread has ended, the background
-        /// worker's completion never arrives, IsBusy stays true and the second bgWorkerCancel waits
-        /// for ever.
-        /// </summary>
-        static MainForm Connect(DriverStandIn driver)
-        {
-            var control = new System.Windows.Forms.Control();
-            control.CreateControl();
-            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, control);
-            return driver.StartConnected();
-        }
-
         static Parameter Open(MainForm mainForm)
         {
             Ui.Call(mainForm, "parameterToolStripMenuItem_Click", null, EventArgs.Empty);
@@ -367,48 +352,6 @@ namespace TalteVik.Tests
         static string TempFile()
         {
             return Path.Combine(Path.GetTempPath(), "param" + Guid.NewGuid().ToString("N") + ".txt");
-        }
-
-        /// <summary>Types the path into the next file dialog (Mono's own form) and presses its OK button.</summary>
-        static void AnswerFileDialog(string path)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form.GetType().Name == "DialogForm" && form.Visible)
-                    {
-                        timer.Stop();
-                        var dialog = Ui.Get<FileDialog>(form, "owner");
-                        Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                        Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-        }
-
-        /// <summary>Answers every message box from now on with its first button (OK) and keeps its text.</summary>
-        static List<string> PressOkOnMessageBoxes()
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form.GetType().Name == "MessageBoxForm" && form.Visible)
-                    {
-                        texts.Add(Ui.Get<string>(form, "msgbox_text"));
-                        Ui.Get<Button[]>(form, "buttons")[0].PerformClick();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            return texts;
         }
     }
 }

@@ -72,13 +72,13 @@ namespace TalteVik.Tests
                     string[] values = { "4", "300", "-90", "180", "25" };
                     for (int i = 0; i < boxes.Length; i++) Ui.Get<TextBox>(record, boxes[i]).Text = values[i];
                     Ui.Get<CheckBox>(record, "RoundTripCheckBox").Checked = true;
-                    EnduranceTests.AnswerFileDialog(file);
+                    Ui.AnswerFileDialog(file);
                     Ui.Get<Button>(record, "SamplingConfigSaveButton").PerformClick();
                     Assert.Equal(new[] { "4", "300", "True", "-90", "180", "25" }, File.ReadAllLines(file));
 
                     foreach (string box in boxes) Ui.Get<TextBox>(record, box).Text = "1";
                     Ui.Get<CheckBox>(record, "RoundTripCheckBox").Checked = false;
-                    EnduranceTests.AnswerFileDialog(file);
+                    Ui.AnswerFileDialog(file);
                     Ui.Get<Button>(record, "SamplingConfigLoadButton").PerformClick();
                     Assert.Equal(values, boxes.Select(b => Ui.Get<TextBox>(record, b).Text));
                     Assert.True(Ui.Get<CheckBox>(record, "RoundTripCheckBox").Checked);
@@ -99,7 +99,7 @@ namespace TalteVik.Tests
                 string[] before = RecordFiles();
                 Ui.RunSta(() =>
                 {
-                    MainForm mainForm = EnduranceTests.StartConnected(driver);
+                    MainForm mainForm = driver.StartConnected();
                     Ui.CloseMessageBoxes();
                     // The worker's idle pass sets the step to the start number before a run can begin.
                     Assert.True(DriverStandIn.WaitFor(() => Ui.Get<int>(mainForm, "ContinueModeNumber") == 1), "worker");

@@ -73,16 +73,21 @@ namespace TalteVik.Tests
         /// <summary>Calls act on the first open window of type TForm (a modal dialog too), once.</summary>
         public static void WhenOpen<TForm>(Action<TForm> act) where TForm : Form
         {
+            OnEachOpen(typeof(TForm).Name, form => { act((TForm)form); return false; });
+        }
+
+        /// <summary>Calls act on each visible window of the named type, until the test ends; act returns whether to go on.</summary>
+        static void OnEachOpen(string typeName, Func<Form, bool> act)
+        {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             Timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form is TForm && form.Visible)
+                    if (form.GetType().Name == typeName && form.Visible)
                     {
-                        timer.Stop();
-                        act((TForm)form);
+                        if (!act(form)) timer.Stop();
                         return;
                     }
                 }
@@ -93,14 +98,32 @@ namespace TalteVik.Tests
         /// <summary>Closes every message box that opens on this thread from now on.</summary>
         public static void CloseMessageBoxes()
         {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            Timers.Add(timer);
-            timer.Tick += (s, e) =>
+            OnEachOpen("MessageBoxForm", form => { form.Close(); return true; });
+        }
+
+        /// <summary>Answers every message box from now on with its first button (OK) and keeps its text.</summary>
+        public static List<string> PressOkOnMessageBoxes()
+        {
+            var texts = new List<string>();
+            OnEachOpen("MessageBoxForm", form =>
             {
-                foreach (Form form in Application.OpenForms)
-                    if (form.GetType().Name.Contains("MessageBox")) { form.Close(); return; }
-            };
-            timer.Start();
+                texts.Add(Get<string>(form, "msgbox_text"));
+                Get<Button[]>(form, "buttons")[0].PerformClick();
+                return true;
+            });
+            return texts;
+        }
+
+        /// <summary>Types the path into the next file dialog (Mono's own form) and presses its open or save button.</summary>
+        public static void AnswerFileDialog(string path)
+        {
+            OnEachOpen("DialogForm", form =>
+            {
+                object dialog = Get<object>(form, "owner");
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+                return false;
+            });
         }
 
         /// <summary>Answers the Connection dialog offline with the given firmware and shows MainForm.</summary>

@@ -1332,7 +1332,7 @@ namespace TalteVik
             this.Param144TextBox.Text = _mainForm.getInspectionTimeStatus();
             this.Param145TextBox.Text = _mainForm.getTotalGainCoefficientStatus();
             this.Param146TextBox.Text = _mainForm.getIntegralGainCoefficientStatus();
-            this.Param05TextBox.Text = _mainForm.getDifferentialGainValueStatus();
+            this.Param05TextBox.Text = _mainForm.getParamListStatus()[5];
             this.Param01TextBox.Text = _mainForm.getIntegralGainValueStatus();
         }
 

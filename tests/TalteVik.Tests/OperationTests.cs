@@ -58,6 +58,8 @@ namespace TalteVik.Tests
             return form;
         }
 
+        static void Xdo(string keys) { System.Diagnostics.Process.Start("xdotool", keys).WaitForExit(); }
+
         static int Position(MainForm mainForm) { return int.Parse(mainForm.getCurrentPositionStatus()); }
 
         /// <summary>Waits until the shown position has stayed the same for a second and returns it.</summary>
@@ -91,6 +93,17 @@ namespace TalteVik.Tests
                 int jogged = Settled(mainForm);
                 Assert.True(jogged > 0, "jog moved to " + jogged);
                 Assert.True(DriverStandIn.WaitFor(() => int.Parse(Ui.Get<Label>(status, "CurrentPositionLabel").Text) == jogged), Ui.Get<Label>(status, "CurrentPositionLabel").Text);
+
+                // Ctrl+Shift+Right held jogs CW as the button does.
+                mainForm.Activate();
+                DriverStandIn.WaitFor(() => false, 200);
+                Xdo("keydown ctrl+shift+Right");
+                DriverStandIn.WaitFor(() => false, 400);
+                Xdo("keyup Right");
+                Xdo("keyup ctrl+shift");
+                int keyed = Settled(mainForm);
+                Assert.True(keyed > jogged, keyed + " " + jogged);
+                jogged = keyed;
 
                 Ui.Get<TextBox>(control, "InstructionPositionTextBox").Text = "1000";
                 Ui.Call(control, "InstructionStepCCWButton_Click", null, EventArgs.Empty);

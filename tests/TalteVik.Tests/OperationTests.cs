@@ -286,13 +286,13 @@ namespace TalteVik.Tests
             grid.Rows[row].Cells[2].Value = speed;
         }
 
-        static void StartProgram(ProgAction program, string end, string replay)
+        static void StartProgram(ProgAction program, string end, string replay, string unit = "SpeedUnitRadioButtonB")
         {
             Ui.Get<TextBox>(program, "StartNumberTextBox").Text = "1";
             Ui.Get<TextBox>(program, "EndNumberTextBox").Text = end;
             Ui.Get<TextBox>(program, "ReplayTextBox").Text = replay;
             Ui.Get<TextBox>(program, "IntervalTextBox").Text = "0";
-            Ui.Get<RadioButton>(program, "SpeedUnitRadioButtonB").Checked = true;
+            Ui.Get<RadioButton>(program, unit).Checked = true;
             Assert.True(DriverStandIn.WaitFor(() => Ui.Get<Button>(program, "ServoButton").Text == "ON"));
             DriverStandIn.WaitFor(() => false, 500);     // a polling pass takes the start step, as between typing and clicking
             Ui.Call(program, "ContinueMoveStartButton_Click", null, EventArgs.Empty);
@@ -312,6 +312,25 @@ namespace TalteVik.Tests
                 Assert.True(DriverStandIn.WaitFor(() => Ui.Get<Button>(program, "ContinueMoveStartButton").Text == "実行", 20000));
                 Assert.Equal("現在ステップ ： 0", Ui.Get<Label>(program, "NowStepLabel").Text);
                 Assert.Equal(1000, Settled(mainForm));
+            });
+        }
+
+        [Fact]
+        public void InRpmTheStepSpeedGoesToParameter62UntilTheRunEndsAndAHashStepSendsItsCommand()
+        {
+            Connected("", (driver, mainForm) =>
+            {
+                var program = Open<ProgAction>(mainForm, "program", "_progAct");
+                ServoOn(mainForm);
+                Step(program, 0, "I", "2000", "600");
+                Step(program, 1, "#", "$r", "///");
+                Step(program, 2, "A", "500", "300");
+                StartProgram(program, "3", "2", "SpeedUnitRadioButtonA");
+                Assert.True(DriverStandIn.WaitFor(() => Ui.Get<Button>(program, "ContinueMoveStartButton").Text == "停止"));
+                Assert.True(DriverStandIn.WaitFor(() => Ui.Get<Label>(program, "NowContinueLabel").Text == "現在回数 ： 2"));
+                Assert.True(DriverStandIn.WaitFor(() => Ui.Get<Button>(program, "ContinueMoveStartButton").Text == "実行", 20000));
+                Assert.Equal(500, Settled(mainForm));
+                Assert.Equal("3000", mainForm.commandTeraTerm("62", 5).Trim());
             });
         }
 

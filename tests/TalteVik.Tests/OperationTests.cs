@@ -356,6 +356,24 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void PositionTuningRaisesTheGainToItsLimitAndStops()
+        {
+            Connected("", (driver, mainForm) =>
+            {
+                var tuning = Open<AutoTuning>(mainForm, "autoTuning", "_autoTuning");
+                Ui.Get<TabControl>(tuning, "autoTuningTabControl").SelectedIndex = 2;
+                Ui.Get<TextBox>(tuning, "PositionGainLimitTextBox").Text = "2";
+                var start = Ui.Get<Button>(tuning, "AutoTuningPositionStartButton");
+                Assert.True(DriverStandIn.WaitFor(() => start.Text == "実行"));
+                Ui.Call(tuning, "AutoTuningPositionStartButton_Click", null, EventArgs.Empty);
+                Label gain = Ui.Get<Label>(tuning, "PositionGainValueLabel");
+                Assert.True(DriverStandIn.WaitFor(() => gain.Text.Contains("中断") || gain.Text.Contains("確定"), 40000), gain.Text);
+                Assert.True(DriverStandIn.WaitFor(() => start.Text == "実行"));
+                Assert.Equal("2", mainForm.commandTeraTerm("3", 5).Trim());
+            });
+        }
+
+        [Fact]
         public void SpeedTuningDrawsTheDataShowsTheGainsAndWritesTheResultsFile()
         {
             Connected("", (driver, mainForm) =>

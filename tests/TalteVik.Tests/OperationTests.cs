@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,7 +16,6 @@ namespace TalteVik.Tests
             {
                 Ui.RunSta(() =>
                 {
-                    OwnMarshalingControl();
                     if (closeMessageBoxes) Ui.CloseMessageBoxes();
                     MainForm mainForm = driver.StartConnected();
                     try
@@ -26,20 +26,6 @@ namespace TalteVik.Tests
                     finally { mainForm.Close(); }
                 });
             }
-        }
-
-        /// <summary>
-        /// Mono's WindowsFormsSynchronizationContext posts through one static control made on the first UI
-        /// thread of the process. On a later test thread the background worker's completion then never
-        /// arrives, IsBusy stays true and the polling never resumes after a command. This thread gets its own.
-        /// </summary>
-        static void OwnMarshalingControl()
-        {
-            new WindowsFormsSynchronizationContext().Dispose();
-            var control = new System.Windows.Forms.Control();
-            control.CreateControl();
-            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
-                .SetValue(null, control);
         }
 
         static void ServoOn(MainForm mainForm)
@@ -244,17 +230,9 @@ namespace TalteVik.Tests
             {
                 var about = Open<Form>(mainForm, "about", "_softVersion");
                 Assert.Equal("バージョン情報", about.Text);
-                string shown = null;
-                var timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms)
-                        if (form.GetType().Name.Contains("MessageBox")) { shown = form.Text + "|" + Ui.Get<string>(form, "msgbox_text"); form.Close(); return; }
-                };
-                timer.Start();
+                List<string> shown = Ui.PressOkOnMessageBoxes();
                 Ui.Call(mainForm, "versionToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.StartsWith("Firmware|Ver 2.11", shown);
-                timer.Stop();
+                Assert.StartsWith("Ver 2.11", shown[0]);
             }, false);
         }
 

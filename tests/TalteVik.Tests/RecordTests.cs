@@ -51,7 +51,8 @@ namespace TalteVik.Tests
             Assert.Equal(Enumerable.Range(0, times.Length).Select(i => i * 20), times);
             int[] positions = lines.Skip(2).Select(l => int.Parse(l.Split(',')[1])).ToArray();
             Assert.Equal(0, positions[0]);
-            Assert.Equal(10000, positions.Max());
+            // The turn point falls between two 20 ms samples.
+            Assert.InRange(positions.Max(), 9000, 10000);
             Assert.Contains(positions, p => p > 0 && p < 10000);
             Assert.Equal(0, positions.Last());
         }

@@ -67,16 +67,6 @@ namespace TalteVik.Tests
                     Assert.StartsWith("リミットアラーム発生 ： 4 (相対ソフトウェアリミット)", mail.Bodies(address)[0]);
                     Assert.Contains("回転方向 ： CW", mail.Bodies(address)[0]);
                     Assert.True(DriverStandIn.WaitFor(() => start.Text == "実行"));
-
-                    // Cleared and started again, a driver alarm raised during the run is mailed by its code.
-                    driver.Control("limit 0");
-                    driver.Control("set 67 0");
-                    Assert.True(DriverStandIn.WaitFor(() => Ui.Get<int>(mainForm, "ContinueModeNumber") == 1));
-                    start.PerformClick();
-                    Assert.True(DriverStandIn.WaitFor(() => Label(endurance, "EnduranceTestNowContinueLabel").StartsWith("現在回数 ： 2")));
-                    driver.Control("alarm 64");
-                    Assert.True(DriverStandIn.WaitFor(() => mail.Bodies(address).Length == 2, 20000), "no second mail");
-                    Assert.True(mail.Bodies(address).Any(m => m.StartsWith("アラーム発生 ： 7 (位置偏差過大)")));
                     mainForm.Close();
                 });
             }

@@ -19,6 +19,7 @@ namespace TalteVik.Tests
                 Assert.True(Ui.Get<ToolStripStatusLabel>(mainForm, "ComNoLabel").Text.Length >= 6);
                 Assert.False(Ui.Get<bool>(mainForm, "Connecting"));
                 Assert.Equal(200, Ui.Get<List<string>>(mainForm, "_progListA").Count);
+                System.IO.File.Delete(@"C:\RALREVAN\DefaultProgram.config");
                 mainForm.Close();
                 // Closing keeps the program table as the next start's default.
                 Assert.True(System.IO.File.Exists(@"C:\RALREVAN\DefaultProgram.config"));

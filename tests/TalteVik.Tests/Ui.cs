@@ -83,8 +83,10 @@ namespace TalteVik.Tests
             Timers.Add(timer);
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms)
+                // Newest first: a window of an earlier test may still be listed.
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                 {
+                    Form form = Application.OpenForms[i];
                     if (form.GetType().Name == typeName && form.Visible)
                     {
                         if (!act(form)) timer.Stop();
@@ -114,14 +116,20 @@ namespace TalteVik.Tests
             return texts;
         }
 
-        /// <summary>Types the path into the next file dialog (Mono's own form) and presses its open or save button.</summary>
+        /// <summary>
+        /// Answers the next file dialog (Mono's own form) with the path, as its OK button ends it:
+        /// the file name is set and the dialog closed with OK, past the checks its button makes on
+        /// what is typed.
+        /// </summary>
         public static void AnswerFileDialog(string path)
         {
             OnEachOpen("DialogForm", form =>
             {
-                object dialog = Get<object>(form, "owner");
-                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Get<Button>(dialog, "openSaveButton").PerformClick();
+                var dialog = Get<FileDialog>(form, "owner");
+                dialog.FileName = path;
+                // Mono takes a dialog closed any other way than by its OK button for a cancel.
+                Set(dialog, "disable_form_closed_event", true);
+                form.DialogResult = DialogResult.OK;
                 return false;
             });
         }

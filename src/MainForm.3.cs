@@ -646,12 +646,13 @@ namespace TalteVik
                                                 {
                                                     case "A":
                                                     case "I":
-                                                        // In rpm mode the speed goes into parameter 62, and
-                                                        // the move is sent with the fixed second field of
-                                                        // 100. The original value of parameter 62 is saved
-                                                        // once so it can be restored when continue mode
-                                                        // ends.
-                                                        if (_continueSpeedUnit == "rpm")
+                                                        // In the Program window's rpm mode the speed goes
+                                                        // into parameter 62, and the move is sent with the
+                                                        // fixed second field of 100. The original value of
+                                                        // parameter 62 is saved once so it can be restored
+                                                        // when continue mode ends. The other modes' programs
+                                                        // carry their speed in %.
+                                                        if (ContinueModeNo == 0 && _continueSpeedUnit == "rpm")
                                                         {
                                                             if (_continueSpeedDefaultBool != true)
                                                             {

@@ -20,4 +20,5 @@ pids="$pids $!"
 trap 'kill $pids 2>/dev/null' EXIT
 sleep 2
 cd "$run"
+export FONTCONFIG_FILE="$root/fonts.conf"
 LD_PRELOAD="$root/stubs/Driver/bin/libptyfix.so" mono "$root/src/bin/Debug/net48/TalteVik.exe"

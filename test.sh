@@ -7,6 +7,7 @@ root=$(cd "$(dirname "$0")" && pwd)
 dotnet build "$root/tests/TalteVik.Tests/TalteVik.Tests.csproj" -nologo -v q -clp:ErrorsOnly
 packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
 work=$(mktemp -d)
+export FONTCONFIG_FILE="$root/fonts.conf"
 passed=0; failed=0
 for class in $(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' "$root"/tests/TalteVik.Tests/*.cs); do
     # A run that mono itself ends (a signal, as libgdiplus's font clean-up sometimes gives) is run once more.

@@ -499,7 +499,6 @@ namespace TalteVik
                                 sc.Send("motor@company.example", MailAddressTextBox.Text, "TalteVik 耐久試験エラー報告", _alarmComment);
                                 sc.Dispose();
                             }
-                            catch { }
                             finally
                             {
                                 if (sw != null) sw.Close();

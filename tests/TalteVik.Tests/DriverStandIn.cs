@@ -45,7 +45,8 @@ namespace TalteVik.Tests
 
         public void Dispose()
         {
-            try { _socat.Kill(); _socat.WaitForExit(5000); } catch { }
+            // SIGTERM (kill's default), on which socat removes its link; Kill() would leave it in /dev.
+            try { Process.Start("kill", _socat.Id.ToString()).WaitForExit(); _socat.WaitForExit(5000); } catch { }
         }
 
         /// <summary>Shows MainForm and answers the Connection dialog with a driver connection to this port.</summary>

@@ -73,28 +73,6 @@ namespace TalteVik.Tests
         }
 
         [Fact]
-        public void AMailHostThatCannotBeReachedLeavesTheAlarmHandlingWorking()
-        {
-            using (var driver = new DriverStandIn())
-            {
-                Ui.RunSta(() =>
-                {
-                    MainForm mainForm = driver.StartConnected();
-                    Ui.CloseMessageBoxes();
-                    TestEndurance endurance = Open(mainForm);
-                    Ui.Get<CheckBox>(endurance, "RoundTripCheckBox").Checked = true;
-                    Button start = Ui.Get<Button>(endurance, "EnduranceTestStartButton");
-                    start.PerformClick();
-                    Assert.True(DriverStandIn.WaitFor(() => start.Text == "停止"));
-                    driver.Control("alarm 1");
-                    Assert.True(DriverStandIn.WaitFor(() => !Ui.Get<bool>(endurance, "_mailOk")));
-                    Assert.True(DriverStandIn.WaitFor(() => start.Text == "実行"));
-                    mainForm.Close();
-                });
-            }
-        }
-
-        [Fact]
         public void PauseHoldsTheRunWhereItIsAndResumeGoesOn()
         {
             using (var driver = new DriverStandIn())

@@ -11,7 +11,12 @@ namespace TalteVik
     {
         public CommandSub()
         {
+            SuspendLayout();
+            // Scaled the way Command is, so the collapsed size fits Command's scaled controls.
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(489, 350);
+            ResumeLayout(false);
         }
     }
 }

@@ -652,7 +652,7 @@ namespace TalteVik
 					break;
 				
 				case "English":
-					MessageBox.Show ("Failed to save CSV data", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show ("CSV data save failured", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					break;
 				}
 			}

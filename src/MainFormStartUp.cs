@@ -77,10 +77,10 @@ namespace TalteVik
                 switch (_languageSelect)
                 {
                     case "Japanese":
-                        MessageBox.Show(_connect._com + " を開けません。未接続で起動します。", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(_connect._com + " 接続失敗", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "English":
-                        MessageBox.Show("Cannot open " + _connect._com + ". Starting offline.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(_connect._com + " connection failured", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                 }
                 return false;
@@ -147,17 +147,18 @@ namespace TalteVik
                 && ParameterSet(34, _model._resolutionA) && ParameterSet(35, _model._resolutionB);
             for (int i = 0; result && i < spec.Length; i++)
             {
-                result = ParameterSet(150 + i, spec[i]);
+                // Below firmware 220 the driver takes unsigned words, as the parameter file load sends them.
+                result = ParameterSet(150 + i, _firmNo < 220 && spec[i] < 0 ? spec[i] + 65536 : spec[i]);
             }
             if (!result || paramSave())
             {
                 switch (_languageSelect)
                 {
                     case "Japanese":
-                        MessageBox.Show("モデル設定の転送に失敗しました。", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("モデル設定転送失敗", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "English":
-                        MessageBox.Show("Model setting transfer failed.", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Model setting transfer failured", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                 }
             }

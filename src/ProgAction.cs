@@ -41,8 +41,7 @@ namespace TalteVik
                             string speedUnit, List<string> progListA, List<string> progListB,List<string> progListC, List<string> progListD, string Language)
         {
             // Stays true until the grid is filled, so CellValueChanged skips its row-locking rules
-            // during load. The push of each cell to the main form still runs for every value set
-            // here.
+            // and the push of each cell to the main form during load.
             _startProgList = true;
             this.InitializeComponent();
             this._language = Language;
@@ -760,9 +759,9 @@ namespace TalteVik
         {
             try
             {
-                // Every edit is mirrored to the main form by row and column. A null value throws
-                // into the empty catch and is not sent.
-                this._mainForm.setContinueListStatus(this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), e.RowIndex, e.ColumnIndex);
+                // Every edit after the load is mirrored to the main form by row and column. A null
+                // value throws into the empty catch and is not sent.
+                if (!this._startProgList) this._mainForm.setContinueListStatus(this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), e.RowIndex, e.ColumnIndex);
             }
             catch
             {

@@ -42,7 +42,8 @@ namespace TalteVik.Tests
                     Ui.WhenOpen<Model>(m =>
                     {
                         model = m;
-                        Ui.Get<ComboBox>(m, "MotorComboBox").SelectedIndex = 2;
+                        Ui.Get<ComboBox>(m, "MotorComboBox").SelectedIndex = 4;
+                        Ui.Get<ComboBox>(m, "MotorHeightComboBox").SelectedIndex = 1;
                         Ui.Get<Button>(m, "ModelOKButton").PerformClick();
                     });
                     var mainForm = new MainForm();
@@ -58,7 +59,8 @@ namespace TalteVik.Tests
                     Assert.True(model._update);
                     Assert.NotEqual("1", mainForm._paramList[77]);
                     Assert.Equal(model._model.ToString(), mainForm._paramList[77]);
-                    Assert.Equal(model._specTorA.ToString(), mainForm._paramList[161]);
+                    Assert.Equal(((ushort)model._specTorA).ToString(), mainForm._paramList[161]);
+                    Assert.Equal(((ushort)model._specTorB).ToString(), mainForm._paramList[160]);
                     mainForm.Close();
                 });
             }

@@ -21,22 +21,28 @@ namespace TalteVik.Tests
                     MainForm mainForm = driver.StartConnected();
                     Ui.CloseMessageBoxes();
                     TestEndurance endurance = Open(mainForm);
-                    Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text = "3";
+                    Ui.Get<TextBox>(endurance, "ActionRangeTextBox").Text = "12";
                     Ui.Get<TextBox>(endurance, "RoundTripTextBox").Text = "2";
                     Ui.Get<TextBox>(endurance, "MotorResolutionTextBox").Text = "131072";
+                    Ui.Get<TextBox>(endurance, "MotorSpeedTextBox").Text = "600";
+                    Ui.Set(mainForm, "_continueSpeedUnit", "rpm");  // the Program window's unit
                     Button start = Ui.Get<Button>(endurance, "EnduranceTestStartButton");
                     start.PerformClick();
 
-                    // The program is step 1 to +3 turns and step 2 to -3 turns; two round trips
-                    // count 3 + 6 + 6 + 6 turns, then the run ends and the start button reads 実行 again.
-                    Assert.Equal(new[] { "393216", "-393216" }, Ui.Get<System.Collections.Generic.List<string>>(mainForm, "_enduranceProgListB"));
+                    // The program is step 1 to +12 turns and step 2 to -12 turns; two round trips
+                    // count 12 + 24 + 24 + 24 turns, then the run ends and the start button reads 実行 again.
+                    Assert.Equal(new[] { "1572864", "-1572864" }, Ui.Get<System.Collections.Generic.List<string>>(mainForm, "_enduranceProgListB"));
                     Assert.Equal("13", mainForm._paramList[34]);
                     Assert.Equal("1072", mainForm._paramList[35]);
                     Assert.True(DriverStandIn.WaitFor(() => start.Text == "停止"), "not started");
-                    Assert.True(DriverStandIn.WaitFor(() => Label(endurance, "EnduranceTestNowContinueLabel") == "現在回数 ： 2 ( 21 回転 )", 20000), Label(endurance, "EnduranceTestNowContinueLabel"));
+                    var watch = Stopwatch.StartNew();
+                    Assert.True(DriverStandIn.WaitFor(() => Label(endurance, "EnduranceTestNowContinueLabel") == "現在回数 ： 2 ( 84 回転 )", 20000), Label(endurance, "EnduranceTestNowContinueLabel"));
                     Assert.Equal("回転方向 ： CCW", Label(endurance, "EnduranceTestNowDirLabel"));
                     Assert.True(DriverStandIn.WaitFor(() => start.Text == "実行", 20000), "not ended");
-                    Assert.Equal("-0000393216\r", mainForm.commandTeraTerm("$R", 1));
+                    // The stand-in's motor (4 x 131072 pulses a turn) turns 21 times: 2.1 s at the window's
+                    // 600 rpm, 12.6 s at 100.
+                    Assert.True(watch.ElapsedMilliseconds < 8000, watch.ElapsedMilliseconds + " ms");
+                    Assert.Equal("-0001572864\r", mainForm.commandTeraTerm("$R", 1));
                     mainForm.Close();
                 });
             }

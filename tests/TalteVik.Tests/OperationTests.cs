@@ -163,9 +163,10 @@ namespace TalteVik.Tests
                 Assert.Contains("0002 受信 : 1234", log);
                 Assert.Contains("0004 受信 : 2.10", log);
 
-                // It opens collapsed to CommandSub's size, which hides the command list.
+                // It opens collapsed to CommandSub's size, which ends just below SubDisplayButton.
                 int collapsed = command.Height;
-                Assert.True(collapsed <= Ui.Get<GroupBox>(command, "CommandGroupBox").Top);
+                int button = Ui.Get<Button>(command, "SubDisplayButton").Bottom;
+                Assert.InRange(command.ClientSize.Height, button, button + 10);
                 Ui.Call(command, "SubDisplayButton_Click", null, EventArgs.Empty);
                 Assert.True(command.Height >= Ui.Get<GroupBox>(command, "CommandGroupBox").Bottom);
                 Ui.Call(command, "SubDisplayButton_Click", null, EventArgs.Empty);

@@ -310,6 +310,7 @@ namespace TalteVik.Tests
                     Ui.CloseMessageBoxes();
                     MainForm mainForm = Ui.StartOffline("2.20");
                     var lists = new[] { "_progListA", "_progListB", "_progListC", "_progListD" }.Select(n => Ui.Get<List<string>>(mainForm, n)).ToArray();
+                    lists[1][0] = "2500";
                     var saved = lists.Select(l => l.ToList()).ToArray();
                     string start = Ui.Get<string>(mainForm, "_continueStartNumber");
                     string unit = Ui.Get<string>(mainForm, "_continueSpeedUnit");
@@ -329,6 +330,11 @@ namespace TalteVik.Tests
                     }
                     Assert.Equal(start, Ui.Get<string>(mainForm, "_continueStartNumber"));
                     Assert.Equal(unit, Ui.Get<string>(mainForm, "_continueSpeedUnit"));
+
+                    // The Program window shows the loaded table and leaves it as it is.
+                    Ui.Call(mainForm, "programToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Equal("2500", Ui.Get<DataGridView>(Ui.Get<ProgAction>(mainForm, "_progAct"), "ContinueMovingDataGridView").Rows[0].Cells[1].Value);
+                    Assert.Equal(saved[1], lists[1]);
                     mainForm.Close();
                 });
             }

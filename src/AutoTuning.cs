@@ -1515,9 +1515,9 @@ namespace TalteVik
                 // while the button reads 中止.
                 if (AutoTuningCurrentStartButton.Text == "中止")
                 {
-                    // 10 is 0.10 A. A failed read keeps the previous value, and before any
-                    // successful read that value is 0, which meets this test.
-                    if (Math.Abs(Int153Result) <= 10)
+                    // 10 is 0.10 A. Tested only when the count lets the gain step, so on a p153
+                    // polled well after the servo came on or the gain last changed.
+                    if (param153delayCount > 15 && Math.Abs(Int153Result) <= 10)
                     {
                         // サーボ停止
                         _mainForm.commandTeraTerm("$F", 1);

@@ -334,6 +334,22 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void CurrentTuningRaisesTheCurrentGainInStepsUntilTheDriverAcceptsTheDeviation()
+        {
+            Connected("", (driver, mainForm) =>
+            {
+                var tuning = Open<AutoTuning>(mainForm, "autoTuning", "_autoTuning");
+                Ui.Call(tuning, "AutoTuningCurrentStartButton_Click", null, EventArgs.Empty);
+                Label label = Ui.Get<Label>(tuning, "AutoTuningCurrentLabel");
+                Assert.True(DriverStandIn.WaitFor(() => label.Text != "チューニング中...", 60000), label.Text);
+                Assert.Equal("チューニング完了", label.Text);
+                string gain = mainForm.commandTeraTerm("50", 5).Trim();
+                Assert.True(int.Parse(gain) > 100, gain);
+                Assert.Equal(gain, Ui.Get<TextBox>(tuning, "Param50TextBox").Text);
+            });
+        }
+
+        [Fact]
         public void PositionTuningRaisesTheGainToItsLimitAndStops()
         {
             Connected("", (driver, mainForm) =>

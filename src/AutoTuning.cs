@@ -1688,6 +1688,7 @@ namespace TalteVik
                                 this.InpositionLoopCount = 0;
                                 this.PositionCheckStart = false;
                                 this.NonInpositionLoopCount = 0;
+                                this.InpositionCheckErrorCount = 0;
                                 this.MotorMovingBool = false;
                             }
                         }

@@ -14,7 +14,8 @@
 //          --abs-link PATH second pty (symlink PATH) carrying the ABS position line
 //          --verbose       log every request and reply to stderr
 // Units assumed by the stand-in: p62 rpm, p63/p64 rpm/s (0 = instant), p3 position gain
-// (lag 0.25/p3 s), speeds in pulses/s divided by {250,500,1000}[p36], current 0.01 A.
+// (lag 0.25/p3 s, ringing past HoldGain), speeds in pulses/s divided by {250,500,1000}[p36],
+// current 0.01 A.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -302,8 +303,14 @@ namespace ServoDriverStandIn
         }
 
         // ---------------------------------------------------------------- motion model
-        static double HuntAmp() { int stable = 10 + Ram[5] / 10; return Servo && Ram[3] > stable ? (Ram[3] - stable) * 4 : 0; }
-        static double EncOut() { return Enc + HuntAmp() * Math.Sin(2 * Math.PI * 25 * Last); }
+        // Speed-loop time constant in s, from the speed gain p5 and the motor type p77 (what speed tuning measures).
+        static double SpeedTau() { return 4.0 / Math.Max(20, Ram[5]) * (1 + (Ram[77] % 4) * 0.25); }
+        // The position loop holds while its lag 0.25/p3 s is at least half the speed loop's time constant.
+        // Past that gain the motor overshoots and rings around the target at the loop's natural frequency,
+        // by a hundredth of a turn for each step of gain beyond it.
+        static double HoldGain() { return 0.5 / SpeedTau(); }
+        static double RingAmp() { return Servo && Ram[3] > HoldGain() ? (Ram[3] - HoldGain()) * Ppr / 100 : 0; }
+        static double EncOut() { return Enc + RingAmp() * Math.Sin(Math.Sqrt(4.0 * Ram[3] / SpeedTau()) * Last); }
 
         static void Step()
         {
@@ -453,7 +460,7 @@ namespace ServoDriverStandIn
             BusyUntil = Now + 1.5;
             Later(1500, () =>
             {
-                double tau = 4000.0 / Math.Max(20, Ram[5]) * (1 + (Ram[77] % 4) * 0.25);     // ms, from gain and motor type
+                double tau = SpeedTau() * 1000;                                                // ms, from gain and motor type
                 double vmax = Pps(Ram[62] / 2.0) / Scale;                                      // pulses per 1/scale s
                 int count = Math.Max(50, Math.Min(2000, Ram[144] == 0 ? 300 : Ram[144]));
                 var sb = new StringBuilder();

@@ -350,20 +350,30 @@ namespace TalteVik.Tests
         }
 
         [Fact]
-        public void PositionTuningRaisesTheGainToItsLimitAndStops()
+        public void PositionTuningBelowAHighLimitConfirmsTheLastGainThatSettled()
         {
             Connected("", (driver, mainForm) =>
             {
                 var tuning = Open<AutoTuning>(mainForm, "autoTuning", "_autoTuning");
                 Ui.Get<TabControl>(tuning, "autoTuningTabControl").SelectedIndex = 2;
-                Ui.Get<TextBox>(tuning, "PositionGainLimitTextBox").Text = "2";
+                Ui.Get<TextBox>(tuning, "EffectivePulseTextBox").Text = "6";
+                Ui.Get<TextBox>(tuning, "PositionGainLimitTextBox").Text = "25";
                 var start = Ui.Get<Button>(tuning, "AutoTuningPositionStartButton");
                 Assert.True(DriverStandIn.WaitFor(() => start.Text == "実行"));
+                DriverStandIn.WaitFor(() => false, 500);     // a polling pass readies the program's first step, as between typing and clicking
                 Ui.Call(tuning, "AutoTuningPositionStartButton_Click", null, EventArgs.Empty);
                 Label gain = Ui.Get<Label>(tuning, "PositionGainValueLabel");
-                Assert.True(DriverStandIn.WaitFor(() => gain.Text.Contains("中断") || gain.Text.Contains("確定"), 40000), gain.Text);
+                Assert.True(DriverStandIn.WaitFor(() => gain.Text.Contains("中断") || gain.Text.Contains("(確定)"), 200000), gain.Text);
                 Assert.True(DriverStandIn.WaitFor(() => start.Text == "実行"));
-                Assert.Equal("2", mainForm.commandTeraTerm("3", 5).Trim());
+                int confirmed = int.Parse(mainForm.commandTeraTerm("3", 5).Trim());
+                Assert.Equal("位置ゲイン：" + confirmed + " (確定)", gain.Text);
+
+                // The confirmed gain holds the motor within the 6 pulses; one more rings out of them.
+                ServoOn(mainForm);
+                Func<bool> outside = () => Math.Abs(int.Parse(mainForm.getPositionDeltaStatus())) > 6;
+                Assert.False(DriverStandIn.WaitFor(outside, 2000));
+                mainForm.ParameterSet(3, confirmed + 1);
+                Assert.True(DriverStandIn.WaitFor(outside, 2000));
             });
         }
 

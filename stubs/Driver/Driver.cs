@@ -407,9 +407,9 @@ namespace ServoDriverStandIn
 
         static string RealtimeLine()
         {
-            var s = Sample();                                  // encoder speed goes out sign-inverted
+            var s = Sample();                                  // below 2.20 the encoder speed goes out sign-inverted
             if (FloatCurrent) s[3] = BitConverter.ToInt32(BitConverter.GetBytes((float)Current()), 0);
-            return string.Format(Inv, "#{0:X8},{1:X8},{2:X8},{3:X8}", s[0], s[1], -s[2], s[3]);
+            return string.Format(Inv, "#{0:X8},{1:X8},{2:X8},{3:X8}", s[0], s[1], Fw >= 220 ? s[2] : -s[2], s[3]);
         }
 
         static string Graph(int v)

@@ -609,8 +609,8 @@ namespace TalteVik
                 try
                 {
                     // In WT1800 mode, channel 1 comes from the power meter instead of the drive
-                    // reply.
-                    if (WT1800Graph) //WT1800モード
+                    // reply, read only on a tick that brought a new sample so that it pairs with it.
+                    if (WT1800Graph && count == 1) //WT1800モード
                     {
                         inputData1 = WT1800InputData();
                     }

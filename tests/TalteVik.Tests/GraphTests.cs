@@ -173,25 +173,49 @@ namespace TalteVik.Tests
         }
 
         [Fact]
-        public void TheWT1800TabFindsConnectsAndReadsAValue()
+        public void TheWT1800TabReadsTheMeterIntoARealtimeCaptureOneRowPerSample()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "build.sh"))) root = Path.GetDirectoryName(root);
             File.Copy(Path.Combine(root, "stubs/WT1800Linker/bin/WT1800Linker.dll"), "WT1800Linker.dll", true);
-            Ui.RunSta(() =>
+            using (var driver = new DriverStandIn("--fw 2.20"))
             {
-                MainForm mainForm = Ui.StartOffline("2.10");
-                Graph graph = OpenGraph(mainForm);
-                Assert.Contains(Ui.Get<TabPage>(graph, "WT1800TabPage"), Ui.Get<TabControl>(graph, "GraphTabControl").TabPages.Cast<TabPage>());
-                Click(graph, "WT1800SearchButton_Click");
-                Assert.Equal("SIM000001", Ui.Get<TextBox>(graph, "WT1800SerialNoTextBox").Text);
-                Click(graph, "WT1800ConnectButton_Click");
-                Assert.True(Ui.Get<bool>(graph, "WT1800ConnectOk"));
-                Click(graph, "InputDataWT1800Button_Click");
-                // The largest of three phases of a 3 A supply lies between 1.5 and 3 A.
-                Assert.InRange(double.Parse(Ui.Get<TextBox>(graph, "WT1800DataTextBox").Text), 1.5, 3);
-                mainForm.Close();
-            });
+                Ui.RunSta(() =>
+                {
+                    Ui.CloseMessageBoxes();
+                    MainForm mainForm = driver.StartConnected();
+                    Graph graph = OpenGraph(mainForm);
+                    Jog(mainForm);
+                    Assert.Contains(Ui.Get<TabPage>(graph, "WT1800TabPage"), Ui.Get<TabControl>(graph, "GraphTabControl").TabPages.Cast<TabPage>());
+                    Click(graph, "WT1800SearchButton_Click");
+                    Assert.Equal("SIM000001", Ui.Get<TextBox>(graph, "WT1800SerialNoTextBox").Text);
+                    Click(graph, "WT1800ConnectButton_Click");
+                    Assert.True(Ui.Get<bool>(graph, "WT1800ConnectOk"));
+                    Click(graph, "InputDataWT1800Button_Click");
+                    // The largest of three phases of a 3 A supply lies between 1.5 and 3 A.
+                    Assert.InRange(double.Parse(Ui.Get<TextBox>(graph, "WT1800DataTextBox").Text), 1.5, 3);
+
+                    // WT1800データ描画: channel 1 of a realtime capture is the meter.
+                    Ui.Get<CheckBox>(graph, "WT1800CheckBox").Checked = true;
+                    Ui.Get<TextBox>(graph, "Param121TextBox").Text = "10";
+                    Click(graph, "CaptureRButton_Click");
+                    Assert.True(DriverStandIn.WaitFor(() => Ui.Get<Series>(graph, "_seriesC").Points.Count > 5));
+                    Click(graph, "CaptureEndRButton_Click");
+                    Assert.True(DriverStandIn.WaitFor(() => mainForm.getGraphStatus() == "0"));
+                    // From 2.20 the encoder speed comes with the command speed's sign, as the jog's 400 raw.
+                    Assert.All(Values(graph, "_seriesC"), v => Assert.InRange(v, 300, 500));
+
+                    // Data output: one row per sample, each at its own time, with the meter's value.
+                    string path = Path.Combine(Path.GetTempPath(), "wt1800" + Path.GetFileName(driver.Port) + ".csv");
+                    graph.GraphDataOutput(path);
+                    var rows = File.ReadAllLines(path).Select(l => l.Split(',')).ToList();
+                    File.Delete(path);
+                    Assert.Equal(Ui.Get<Series>(graph, "_seriesC").Points.Count, rows.Count);
+                    Assert.Equal(rows.Count, rows.Select(r => r[0]).Distinct().Count());
+                    Assert.All(rows, r => Assert.InRange(double.Parse(r[1]), 1.5, 3));
+                    mainForm.Close();
+                });
+            }
         }
     }
 }

@@ -99,8 +99,9 @@ namespace ServoDriverStandIn
         static void Defaults()
         {
             Array.Clear(Ram, 0, 200);
+            // p63/p64 500 r/min/s: a one-turn move ($I10000,100 at 10000 pulses a turn) lasts about 0.7 s.
             var d = new[] { 1, 100, 3, 15, 5, 200, 7, 50, 20, 10, 35, 2500, 36, 2, 38, AbsoluteOpt ? 66 : 2, 39, AbsoluteOpt ? 1365 : 0,
-                48, 50, 49, 20, 50, 100, 51, 10, 60, 3, 62, 3000, 63, 10000, 64, 10000, 77, 1, 78, 2,
+                48, 50, 49, 20, 50, 100, 51, 10, 60, 3, 62, 3000, 63, 500, 64, 500, 77, 1, 78, 2,
                 96, Convert.ToInt32(Fw + "0", 16), 107, 1, 121, 1, 140, 12834, 144, 300, 145, 100, 146, 100,
                 149, 1, 159, 13712, 161, 15872 };               // 158-161: floats 1.07e-6 (inertia) and 0.125 (N·m/A) as hi/lo words
             for (int i = 0; i < d.Length; i += 2) Ram[d[i]] = d[i + 1];

@@ -19,10 +19,11 @@ namespace TalteVik.Tests
             return Ui.Get<Graph>(mainForm, "_graph");
         }
 
-        /// <summary>Servo on and a jog at 80 %, so that the captured channels are not zero.</summary>
+        /// <summary>Servo on and a jog at 80 % (at speed within 0.3 s), so that the captured channels are not zero.</summary>
         static void Jog(MainForm mainForm)
         {
             Ui.Call(mainForm, "bgWorkerCancel");
+            Assert.Equal(".\r", (string)Ui.Call(mainForm, "CommandSendReceive", "63=10000", 1, false));
             Assert.Equal(".\r", (string)Ui.Call(mainForm, "CommandSendReceive", "$O", 1, false));
             Assert.Equal(".\r", (string)Ui.Call(mainForm, "CommandSendReceive", "$J+80", 1, false));
             Ui.Set(mainForm, "bgWorkerBool", true);

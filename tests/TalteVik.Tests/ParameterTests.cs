@@ -76,7 +76,7 @@ namespace TalteVik.Tests
 
                     Ui.Get<Button>(param, "ParamUpdateButton").PerformClick();
                     Assert.Equal("1500", grid.Rows[62].Cells[4].Value);
-                    Assert.Equal("10000", grid.Rows[63].Cells[4].Value);
+                    Assert.Equal("500", grid.Rows[63].Cells[4].Value);
                     Assert.Equal("3000", grid.Rows[62].Cells[5].Value);
                     Assert.Equal(0, mainForm.toolStripProgressBar.Value);
                     mainForm.Close();
@@ -95,7 +95,7 @@ namespace TalteVik.Tests
                     MainForm mainForm = driver.StartConnected();
                     Parameter param = Open(mainForm);
                     DataGridView grid = Grid(param);
-                    grid.Rows[63].Cells[4].Value = "500";
+                    grid.Rows[63].Cells[4].Value = "700";
                     grid.CurrentCell = grid[4, 62];
                     grid.Rows[62].Cells[4].Value = "1500";
                     Ui.Call(param, "ParamDataGridView_CellEndEdit", grid, new DataGridViewCellEventArgs(4, 62));
@@ -105,7 +105,7 @@ namespace TalteVik.Tests
 
                     Ui.Get<Button>(param, "ParamUpdateButton").PerformClick();
                     Assert.Equal("1500", grid.Rows[62].Cells[4].Value);
-                    Assert.Equal("10000", grid.Rows[63].Cells[4].Value);
+                    Assert.Equal("500", grid.Rows[63].Cells[4].Value);
                     mainForm.Close();
                 });
             }

@@ -729,6 +729,10 @@ namespace TalteVik
                     {
                     }
 
+                    // 再取得したゲインを保持
+                    int readGain = tungain;
+                    int readIGain = tunigain;
+
                     // 変数の初期化
                     tungain = 0;
                     tunigain = 0;
@@ -838,6 +842,8 @@ namespace TalteVik
                     }
                     catch
                     {
+                        tungain = readGain;
+                        tunigain = readIGain;
                     }
 
                     // 結果画面にここまでやってきた数値結果を表示
@@ -1024,6 +1030,7 @@ namespace TalteVik
                 PositionGainValueLabel.ForeColor = System.Drawing.Color.Black;
 
                 // 調整動作を行ってもよいフラグ
+                InpositionCheckErrorCount = 0;
                 PositionCheckOn = true;
 
                 // モーターが動ける状態ではない旨を設定

@@ -829,9 +829,9 @@ namespace TalteVik
                                 CommandDataGridView.Rows[i].Cells[4].Value = "「$i↓」と送信することで、CN4 DIN1（8pin）～DIN4（11pin）の状態を表示します。" + Environment.NewLine + "DIN1：1bit目、DIN2：2bit目、DIN3：3bit目、DIN4：4bit目（OFF状態：0、ON状態：1）とした10進数のデータを返値として受信します。" + Environment.NewLine + "「$iデジタル入力番号,ON/OFFデータ↓」と送信することで、CN4 DIN1（8pin）～DIN4（11pin）の状態を切替えます。" + Environment.NewLine + "デジタル入力番号の範囲は1～4、ON/OFFデータは0:OFF,1:ONとなります。" + Environment.NewLine + "※ CN4からの外部信号による切替が行われた場合は、外部信号側が優先されます。";
                                 break;
                             case "English":
-                                CommandDataGridView.Rows[i].Cells[1].Value = "Servo on";
-                                CommandDataGridView.Rows[i].Cells[3].Value = "．↓ ： Successful completion" + Environment.NewLine + "？↓ ： Abnormal termination";
-                                CommandDataGridView.Rows[i].Cells[4].Value = "In program mode 3 to 5, set the driver to the servo on state." + Environment.NewLine + "If the servo is already on or the program mode is 0 to 2, using this command will end abnormally and the command will be invalid.";
+                                CommandDataGridView.Rows[i].Cells[1].Value = "Digital input status check / switching";
+                                CommandDataGridView.Rows[i].Cells[3].Value = "Check … 'Digital input status data'↓" + Environment.NewLine + "Switch … ．↓ ： Successful completion" + Environment.NewLine + "　　　　　？↓ ： Abnormal termination";
+                                CommandDataGridView.Rows[i].Cells[4].Value = "Sending '$i↓' displays the state of CN4 DIN1 (pin 8) to DIN4 (pin 11)." + Environment.NewLine + "The reply is a decimal value with DIN1 as bit 1, DIN2 as bit 2, DIN3 as bit 3 and DIN4 as bit 4 (OFF: 0, ON: 1)." + Environment.NewLine + "Sending '$i'Digital input number','ON/OFF data'↓' switches the state of CN4 DIN1 (pin 8) to DIN4 (pin 11)." + Environment.NewLine + "The digital input number ranges from 1 to 4, and the ON/OFF data is 0: OFF, 1: ON." + Environment.NewLine + "※ When switching is done by an external signal from CN4, the external signal takes priority.";
                                 break;
                             default:
                                 break;

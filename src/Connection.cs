@@ -299,28 +299,27 @@ namespace TalteVik
                     foreach (var obj in manageClass.GetInstances())
                     {
                         getCom = "";
-                        // GetPropertyValue returns null for an empty WMI property, so ToString
-                        // throws. The catch then ends this whole scan early, and any ports marked
-                        // before that keep their suffix.
-                        name = obj.GetPropertyValue("Name").ToString();
-                        devID = obj.GetPropertyValue("DeviceID").ToString();
-                        caption = obj.GetPropertyValue("Caption").ToString();
+                        // GetPropertyValue returns null for an empty WMI property, which
+                        // Convert.ToString turns into "".
+                        name = Convert.ToString(obj.GetPropertyValue("Name"));
+                        devID = Convert.ToString(obj.GetPropertyValue("DeviceID"));
+                        caption = Convert.ToString(obj.GetPropertyValue("Caption"));
 
                         if (name.IndexOf("COM") >= 0)
                         {
-                            captionTemp = obj.GetPropertyValue("Caption").ToString();
+                            captionTemp = Convert.ToString(obj.GetPropertyValue("Caption"));
                             // Example: "Silicon Labs CP210x USB to UART Bridge (COM3)" is cut from
                             // "COM" to "COM3)", and the ")" is then removed, leaving "COM3".
                             getCom = name.Substring(name.IndexOf("COM")).Replace(")", "");//名称に)が入っているので取り除く
                         }
                         else if (devID.StartsWith("COM"))
                         {
-                            captionTemp = obj.GetPropertyValue("Caption").ToString();
+                            captionTemp = Convert.ToString(obj.GetPropertyValue("Caption"));
                             getCom = devID;
                         }
                         else if (caption.IndexOf("COM") >= 0)
                         {
-                            captionTemp = obj.GetPropertyValue("Caption").ToString();
+                            captionTemp = Convert.ToString(obj.GetPropertyValue("Caption"));
                             getCom = caption.Substring(caption.IndexOf("COM")).Replace(")", "");//項目に)が入っているので取り除く
                         }
 
@@ -338,11 +337,11 @@ namespace TalteVik
                                     // takes the port name from PortList.
                                     strUsableCom[i2] = strUsableCom[i2] + "_SL";
                                     _portDiscovery = true;
-                                }
 
-                                if (iDefaultSelect == 0)
-                                {
-                                    iDefaultSelect = i2;
+                                    if (iDefaultSelect == 0)
+                                    {
+                                        iDefaultSelect = i2;
+                                    }
                                 }
                             }
                         }
@@ -366,23 +365,23 @@ namespace TalteVik
                     foreach (var obj in manageClass2.GetInstances())
                     {
                         getCom2 = "";
-                        Name2 = obj.GetPropertyValue("Name").ToString();
-                        devID2 = obj.GetPropertyValue("DeviceID").ToString();
-                        caption2 = obj.GetPropertyValue("Caption").ToString();
+                        Name2 = Convert.ToString(obj.GetPropertyValue("Name"));
+                        devID2 = Convert.ToString(obj.GetPropertyValue("DeviceID"));
+                        caption2 = Convert.ToString(obj.GetPropertyValue("Caption"));
 
                         if (Name2.IndexOf("COM") >= 0)
                         {
-                            captionTemp = obj.GetPropertyValue("Caption").ToString();
+                            captionTemp = Convert.ToString(obj.GetPropertyValue("Caption"));
                             getCom2 = Name2.Substring(Name2.IndexOf("COM")).Replace(")", "");//名称に)が入っているので取り除く
                         }
                         else if (devID2.StartsWith("COM"))
                         {
-                            captionTemp = obj.GetPropertyValue("Caption").ToString();
+                            captionTemp = Convert.ToString(obj.GetPropertyValue("Caption"));
                             getCom2 = devID2;
                         }
                         else if (caption2.IndexOf("COM") >= 0)
                         {
-                            captionTemp = obj.GetPropertyValue("Caption").ToString();
+                            captionTemp = Convert.ToString(obj.GetPropertyValue("Caption"));
                             getCom2 = caption2.Substring(caption2.IndexOf("COM")).Replace(")", "");//項目に)が入っているので取り除く
                         }
 
@@ -400,11 +399,11 @@ namespace TalteVik
                                 {
                                     strUsableCom[i2] = strUsableCom[i2] + "_SL";
                                     _portDiscovery = true;
-                                }
 
-                                if (iDefaultSelect == 0)
-                                {
-                                    iDefaultSelect = i2;
+                                    if (iDefaultSelect == 0)
+                                    {
+                                        iDefaultSelect = i2;
+                                    }
                                 }
                             }
                         }

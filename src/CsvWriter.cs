@@ -72,11 +72,11 @@ public class CsvWriter : IDisposable {
         int counter = 0;
         foreach(T value in row)
         {
-            string writtenValue = value.ToString();
+            string writtenValue = value == null ? "" : value.ToString();
 
-            // The check uses the current NewLine, so a lone "\n" does not cause quoting when
-            // NewLine is "\r\n".
-            if (writtenValue.Contains(NewLine) || writtenValue.Contains(",") || writtenValue.Contains("\""))
+            // The check covers the current NewLine as well as a lone "\n" or "\r", so any
+            // embedded line break causes quoting.
+            if (writtenValue.Contains(NewLine) || writtenValue.Contains("\n") || writtenValue.Contains("\r") || writtenValue.Contains(",") || writtenValue.Contains("\""))
             {
                 // Embedded quotes are doubled before wrapping, so a"b is written as "a""b".
                 writtenValue = writtenValue.Replace("\"", "\"\"");
@@ -101,6 +101,12 @@ public class CsvWriter : IDisposable {
                 stream.WriteLine(builder.ToString());
                 builder = new StringBuilder();
             }
+        }
+
+        if (builder.Length > 0)
+        {
+            builder.Remove(builder.Length - 1, 1);
+            stream.WriteLine(builder.ToString());
         }
     }
 

@@ -108,7 +108,7 @@ namespace TalteVik
 				_seriesDn.Name = "モータトルク";
 				break;
 			case "English":
-				_seriesDn.Name = "Torque command";
+				_seriesDn.Name = "Motor torque";
 				break;
 			}
 			

@@ -96,6 +96,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
                 item.Name = _namePrefix + number;
             }
+            else if (FindByName(item.Name) != null)
+            {
+                throw new ArgumentException("A chart element named '" + item.Name + "' is already in the collection.");
+            }
             base.InsertItem(index, item);
             ChartElement.Changed();
         }

@@ -148,6 +148,23 @@ namespace TalteVik.Tests
         }
 
         [Fact]
+        public void InEnglishDataLoadDrawsTheFile()
+        {
+            Ui.RunSta(() =>
+            {
+                MainForm mainForm = Ui.StartOffline("2.10");
+                Ui.Call(mainForm, "EnglishToolStripMenuItem_Click", null, EventArgs.Empty);
+                Graph graph = OpenGraph(mainForm);
+                string path = Path.GetTempFileName();
+                File.WriteAllText(path, "0,1,2,3,4\r\n1,5,6,7,8\r\n");
+                graph.GraphDataLoad(path);
+                File.Delete(path);
+                Assert.Equal(new List<double> { 1, 5 }, Values(graph, "_seriesA"));
+                mainForm.Close();
+            });
+        }
+
+        [Fact]
         public void TriggerLevelIsShownInTheUnitOfEachSource()
         {
             Ui.RunSta(() =>

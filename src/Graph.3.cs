@@ -563,15 +563,14 @@ namespace TalteVik
                 catch
                 { }
 
-                // When the new X would pass the right edge, both charts scroll by one sample step,
-                // rounded to a whole unit. Example: step 200 with _secondConvert 1 gives 0.2,
-                // which rounds to 0, so the window does not move until a step reaches 0.5.
+                // When the new X would pass the right edge, both charts scroll by one sample step.
+                // Example: step 200 with _secondConvert 1 gives 0.2.
                 if (sampleTimeMax > _chartAreaA.AxisX.Maximum)
                 {
-                    _chartAreaA.AxisX.Minimum += Math.Round(sampleTime * _secondConvert / 1000, 0, MidpointRounding.AwayFromZero);
-                    _chartAreaA.AxisX.Maximum += Math.Round(sampleTime * _secondConvert / 1000, 0, MidpointRounding.AwayFromZero);
-                    _chartAreaB.AxisX.Minimum += Math.Round(sampleTime * _secondConvert / 1000, 0, MidpointRounding.AwayFromZero);
-                    _chartAreaB.AxisX.Maximum += Math.Round(sampleTime * _secondConvert / 1000, 0, MidpointRounding.AwayFromZero);
+                    _chartAreaA.AxisX.Minimum += sampleTime * _secondConvert / 1000;
+                    _chartAreaA.AxisX.Maximum += sampleTime * _secondConvert / 1000;
+                    _chartAreaB.AxisX.Minimum += sampleTime * _secondConvert / 1000;
+                    _chartAreaB.AxisX.Maximum += sampleTime * _secondConvert / 1000;
 
                     // Each series must already hold at least two points here. At most one old
                     // point is dropped per tick, matching the one point added.
@@ -662,7 +661,7 @@ namespace TalteVik
                     }
 
                     // The CSV X list is filled only from channel 1. If a later channel fails to
-                    // parse, its CSV list falls one entry behind the X list.
+                    // parse, its CSV list gets an empty entry so rows stay aligned with the X list.
                     _seriesA.Points.AddXY(sampleTime * GraphRealtimeCount * _secondConvert / 1000, inputData1);
                     csvGraphListX.Add(_seriesA.Points[_seriesA.Points.Count - 1].XValue.ToString());       //CSV保存用（Add1のX値）
                     csvGraphListA.Add(_seriesA.Points[_seriesA.Points.Count - 1].YValues[0].ToString());   //CSV保存用（Add1のY値）
@@ -718,7 +717,12 @@ namespace TalteVik
                     GraphAdd2ValueTextBox.Text = inputData2.ToString();
                 }
                 catch
-                { }
+                {
+                    while (csvGraphListB.Count < csvGraphListX.Count)
+                    {
+                        csvGraphListB.Add("");
+                    }
+                }
 
                 try
                 {
@@ -802,7 +806,12 @@ namespace TalteVik
                     GraphAdd3ValueTextBox.Text = inputData3.ToString();
                 }
                 catch
-                { }
+                {
+                    while (csvGraphListC.Count < csvGraphListX.Count)
+                    {
+                        csvGraphListC.Add("");
+                    }
+                }
 
                 try
                 {
@@ -863,7 +872,12 @@ namespace TalteVik
                     GraphAdd4ValueTextBox.Text = inputData4.ToString();
                 }
                 catch
-                { }
+                {
+                    while (csvGraphListD.Count < csvGraphListX.Count)
+                    {
+                        csvGraphListD.Add("");
+                    }
+                }
 
                 try
                 {

@@ -61,9 +61,8 @@ namespace TalteVik
                 // skips the whole polling pass.
                 if (result == "B\r" || result == "R\r" || result == "E\r" || result == "M\r" || result == "F\r")
                 {
-                    // A control's BackColor is set here from the worker thread, not through
-                    // Invoke.
-                    ConnectionChecker.BackColor = Color.LightGreen;
+                    // The status lamps are set on the UI thread, through the form's BeginInvoke.
+                    BeginInvoke((Action)(() => ConnectionChecker.BackColor = Color.LightGreen));
 
                     // PowerOnResetCheck
                     int tempResult;
@@ -942,12 +941,12 @@ namespace TalteVik
                             if (tempResult == 0)
                             {
                                 // OK
-                                AbsBitChecker.BackColor = Color.LightGray;
+                                BeginInvoke((Action)(() => AbsBitChecker.BackColor = Color.LightGray));
                             }
                             else
                             {
                                 //  NG
-                                AbsBitChecker.BackColor = Color.Red;
+                                BeginInvoke((Action)(() => AbsBitChecker.BackColor = Color.Red));
                             }
                         }
                     }

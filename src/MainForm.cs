@@ -560,9 +560,9 @@ namespace TalteVik
 
             if (!_Error)
             {
-                // This is a reference assignment, so afterwards both fields name the same list and
-                // later edits show up in both.
-                _paramListRom = _paramList;
+                // The saved state is kept as a copy, so later edits to the working list do not
+                // show up in it.
+                _paramListRom = new List<string>(_paramList);
             }
 
             toolStripProgressBar.Value = !_Error ? 100 : toolStripProgressBar.Maximum;
@@ -697,7 +697,7 @@ namespace TalteVik
             {
                 // The list is not reloaded here, so after the reset it still holds the values from
                 // before it.
-                _paramListRom = _paramList;
+                _paramListRom = new List<string>(_paramList);
             }
 
             toolStripProgressBar.Value = !_Error ? 100 : toolStripProgressBar.Maximum;
@@ -916,6 +916,18 @@ namespace TalteVik
                                 _return = "Counter clear failured";
                                 break;
                         }
+                    }
+                }
+                else
+                {
+                    switch (_languageSelect)
+                    {
+                        case "Japanese":
+                            _return = "カウンタクリア失敗";
+                            break;
+                        case "English":
+                            _return = "Counter clear failured";
+                            break;
                     }
                 }
             }
@@ -1446,19 +1458,18 @@ namespace TalteVik
             }
 
             // After a confirmed write such as "$P12=300", the number before "=" becomes the list
-            // index. For the value, each non-digit is replaced by "_" and only the digits before
-            // the first "_" are kept. When no "_" follows the digits, or one comes first, 0 is
-            // stored. Errors are ignored.
+            // index. For the value, the leading integer, with an optional minus sign, is kept.
+            // When there is none, 0 is stored. Errors are ignored.
             if (cmd.IndexOf("=") > 0 && _return == serialResult_ok)
             {
                 try
                 {
                     Regex regex = new Regex("[^0-9]");
                     int _paramNo = int.Parse(regex.Replace(cmd.Substring(0, cmd.IndexOf("=")), ""));
-                    string _paramValStr = regex.Replace(cmd.Substring(cmd.IndexOf("=")+1), "_");
+                    string _paramValStr = Regex.Match(cmd.Substring(cmd.IndexOf("=")+1).Trim(), "^-?[0-9]+").Value;
                     int _paramVal = 0;
-                    if(_paramValStr.IndexOf("_") > 0)
-                        _paramVal = int.Parse(_paramValStr.Substring(0, _paramValStr.IndexOf("_")));
+                    if(_paramValStr.Length > 0)
+                        _paramVal = int.Parse(_paramValStr);
                     _paramList[_paramNo] = _paramVal.ToString();
                 }
                 catch { }

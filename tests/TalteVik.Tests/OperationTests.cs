@@ -162,6 +162,10 @@ namespace TalteVik.Tests
                 Assert.Contains("0001 送信 : 62", log);
                 Assert.Contains("0002 受信 : 1234", log);
                 Assert.Contains("0004 受信 : 2.10", log);
+                // A parameter written from the console is kept in the program's list as sent.
+                Ui.Get<TextBox>(command, "CommandTextBox").Text = "62=1500";
+                Ui.Call(command, "CommandButton_Click", null, EventArgs.Empty);
+                Assert.Equal("1500", mainForm._paramList[62]);
 
                 // It opens collapsed to CommandSub's size, which ends just below SubDisplayButton.
                 int collapsed = command.Height;

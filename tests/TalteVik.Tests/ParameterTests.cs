@@ -170,6 +170,13 @@ namespace TalteVik.Tests
                     Ui.Get<Button>(param, "ParamSaveButton").PerformClick();
                     message = Ui.Get<ParamSaveMessage>(mainForm, "_paramSaveMessage");
                     Assert.Equal("変更無し", Ui.Get<Label>(message, "MessageLabelA").Text);
+                    Ui.Get<Button>(message, "OkButton").PerformClick();
+
+                    // An edit sent after the save is in RAM only: the ROM column keeps the saved value.
+                    grid.Rows[62].Cells[4].Value = "2000";
+                    Ui.Get<Button>(param, "ParamTransferButton").PerformClick();
+                    param.Close();
+                    Assert.Equal("1500", Grid(Open(mainForm)).Rows[62].Cells[5].Value);
                     mainForm.Close();
                 });
             }

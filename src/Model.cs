@@ -768,7 +768,7 @@ namespace TalteVik
                             dialogResult2 = MessageBox.Show("調整済パラメータを外部テキストに保存しますか？", "パラメータ外部保存確認", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                             break;
                         case "English":
-                            dialogResult2 = MessageBox.Show("Transfer parameters. Is it OK?", "Confirmation", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                            dialogResult2 = MessageBox.Show("Save adjusted parameters to an external text file?", "Save Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                             break;
                     }
                 }

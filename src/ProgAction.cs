@@ -767,61 +767,61 @@ namespace TalteVik
             {
             }
 
-            // Applies the mode rules to the row of the current cell. "#" opens position, locks
+            // Applies the mode rules to the row of the changed cell. "#" opens position, locks
             // speed and writes the marker. "A" or "I" opens both cells and removes the marker.
             // Anything else locks both and turns the row red.
             if (!this._startProgList)
             {
                 try
                 {
-                    if (this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value.ToString() == "#")
+                    if (this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value.ToString() == "#")
                     {
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[1].ReadOnly = false;
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].ReadOnly = true;
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].Value = _readOnlyValue;
-                        if (this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor == System.Drawing.Color.Red)
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[1].ReadOnly = false;
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].ReadOnly = true;
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].Value = _readOnlyValue;
+                        if (this.ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor == System.Drawing.Color.Red)
                         {
-                            this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
+                            this.ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
                         }
                     }
-                    else if (this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value.ToString() == "A" ||
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[3].Value.ToString() == "I")
+                    else if (this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value.ToString() == "A" ||
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[3].Value.ToString() == "I")
                     {
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[1].ReadOnly = false;
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].ReadOnly = false;
-                        if (this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].Value != null)
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[1].ReadOnly = false;
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].ReadOnly = false;
+                        if (this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].Value != null)
                         {
-                            if (this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].Value.ToString() == _readOnlyValue)
+                            if (this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].Value.ToString() == _readOnlyValue)
                             {
-                                this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].Value = "";
+                                this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].Value = "";
                             }
                         }
-                        if (this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor == System.Drawing.Color.Red)
+                        if (this.ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor == System.Drawing.Color.Red)
                         {
-                            this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
+                            this.ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
                         }
                     }
                     else
                     {
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[1].ReadOnly = true;
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].ReadOnly = true;
-                        this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor = System.Drawing.Color.Red;
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[1].ReadOnly = true;
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].ReadOnly = true;
+                        this.ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.Color.Red;
                     }
                 }
                 catch
                 {
                     // A null mode value throws on ToString and ends up here, where it is treated
                     // like an unknown mode. A leftover marker is removed as well.
-                    this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[1].ReadOnly = true;
-                    this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].ReadOnly = true;
-                    if (this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].Value != null)
+                    this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[1].ReadOnly = true;
+                    this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].ReadOnly = true;
+                    if (this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].Value != null)
                     {
-                        if (this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].Value.ToString() == _readOnlyValue)
+                        if (this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].Value.ToString() == _readOnlyValue)
                         {
-                            this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].Cells[2].Value = "";
+                            this.ContinueMovingDataGridView.Rows[e.RowIndex].Cells[2].Value = "";
                         }
                     }
-                    this.ContinueMovingDataGridView.Rows[this.ContinueMovingDataGridView.CurrentCellAddress.Y].DefaultCellStyle.ForeColor = System.Drawing.Color.Red;
+                    this.ContinueMovingDataGridView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.Color.Red;
                 }
 
             }
@@ -853,8 +853,8 @@ namespace TalteVik
                 {
                     this.ContinueMovingDataGridView.Rows[i].Cells[0].Value =progListA[i];
                     this.ContinueMovingDataGridView.Rows[i].Cells[1].Value = progListB[i];
-                    this.ContinueMovingDataGridView.Rows[i].Cells[2].Value = progListC[i];
                     this.ContinueMovingDataGridView.Rows[i].Cells[3].Value = progListD[i];
+                    this.ContinueMovingDataGridView.Rows[i].Cells[2].Value = progListC[i];
                 }
                 _progListA = progListA;
                 _progListB = progListB;

@@ -318,6 +318,7 @@ namespace TalteVik.Tests
                     MainForm mainForm = Ui.StartOffline("2.20");
                     var lists = new[] { "_progListA", "_progListB", "_progListC", "_progListD" }.Select(n => Ui.Get<List<string>>(mainForm, n)).ToArray();
                     lists[1][0] = "2500";
+                    lists[3][3] = "";
                     var saved = lists.Select(l => l.ToList()).ToArray();
                     string start = Ui.Get<string>(mainForm, "_continueStartNumber");
                     string unit = Ui.Get<string>(mainForm, "_continueSpeedUnit");
@@ -340,8 +341,19 @@ namespace TalteVik.Tests
 
                     // The Program window shows the loaded table and leaves it as it is.
                     Ui.Call(mainForm, "programToolStripMenuItem_Click", null, EventArgs.Empty);
-                    Assert.Equal("2500", Ui.Get<DataGridView>(Ui.Get<ProgAction>(mainForm, "_progAct"), "ContinueMovingDataGridView").Rows[0].Cells[1].Value);
+                    DataGridView grid = Ui.Get<DataGridView>(Ui.Get<ProgAction>(mainForm, "_progAct"), "ContinueMovingDataGridView");
+                    Assert.Equal("2500", grid.Rows[0].Cells[1].Value);
                     Assert.Equal(saved[1], lists[1]);
+
+                    // A table loaded into the open window opens each row it makes an "A" step.
+                    Assert.True(grid.Rows[3].Cells[1].ReadOnly);
+                    lists[3][3] = "A";
+                    Ui.AnswerFileDialog(path);
+                    Ui.Call(mainForm, "saveProgToolStripMenuItem_Click", null, EventArgs.Empty);
+                    lists[3][3] = saved[3][3];
+                    Ui.AnswerFileDialog(path);
+                    Ui.Call(mainForm, "loadProgToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.False(grid.Rows[3].Cells[1].ReadOnly);
                     mainForm.Close();
                 });
             }

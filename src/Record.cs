@@ -203,9 +203,14 @@ namespace TalteVik
 					return;
 				}
 
+				if (this._motorResolution == 0){
+					MessageBox.Show("モーター分解能を取得できません", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
+
 				// Degrees are converted to drive pulses, truncated toward zero. With resolution
 				// 10000 and 90°, absolute mode gives 90*10000/360 = 2500 and the other mode gives
-				// 90*10000*4/360 = 10000. A resolution of 0 makes both targets 0.
+				// 90*10000*4/360 = 10000.
 				s = (this._absolute) ? (long)((double)startPosition * (double)this._motorResolution / 360) : (long)((double)startPosition * (double)this._motorResolution * 4 / 360);
 				t = (this._absolute) ? (long)((double)endPosition * (double)this._motorResolution / 360) : (long)((double)endPosition * (double)this._motorResolution * 4 / 360);
                 // The && short-circuits: if parameter 20 fails, 62 is not sent. No list is rebuilt
@@ -268,6 +273,14 @@ namespace TalteVik
             {
                 this.MotorInpositionTextBox.Text = "0";
                 this.MotorSpeedTextBox.Text = "0";
+            }
+            try
+            {
+                this._motorResolution = long.Parse(paramList[34]) * 10000 + long.Parse(paramList[35]);
+            }
+            catch
+            {
+                this._motorResolution = 0;
             }
 		}
 

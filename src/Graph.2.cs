@@ -812,14 +812,14 @@ namespace TalteVik
 				} else {
 					// From firmware 220 the trigger level is split into two shorts and the
 					// parameter numbers move up by one, with 126 taking the start level.
+					short Param124Val = 0;
 					short Param123Val = 0;
-					short Param125Val = 0;
-					_mainForm.converter (triggerLevelValue, ref Param123Val, ref Param125Val);
+					_mainForm.converter (triggerLevelValue, ref Param124Val, ref Param123Val);
 					
 					if (_mainForm.ParameterSet (121, Param121Int)
 					    && _mainForm.ParameterSet (122, Param122ComboBox.SelectedIndex)
-					    && _mainForm.ParameterSet (123, Param125Val)
-					    && _mainForm.ParameterSet (124, Param123Val)
+					    && _mainForm.ParameterSet (123, Param123Val)
+					    && _mainForm.ParameterSet (124, Param124Val)
 					    && _mainForm.ParameterSet (125, Param124ComboBox.SelectedIndex)
 					    && _mainForm.ParameterSet (126, triggerStartLevelValue)) {
 						firmStatusOk = true;

@@ -996,15 +996,14 @@ namespace TalteVik
                     }
                     else
                     {
-                        short paramL = 0, paramH = 0;
-                        // Splits the signed trigger level into high and low 16-bit words; the high
-                        // word goes to 123 and the low word to 124, the reverse of their order in
-                        // the argument list.
-                        _mainForm.converter(setParam, ref paramL, ref paramH);
+                        short paramH = 0, paramL = 0;
+                        // Splits the signed trigger level into high and low 16-bit words; the low
+                        // word goes to 123 and the high word to 124, where ParamUpdate reads them.
+                        _mainForm.converter(setParam, ref paramH, ref paramL);
                         if ((_mainForm.ParameterSet(121, Param121Int)) &&
                             (_mainForm.ParameterSet(122, Param122ComboBox.SelectedIndex)) &&
-                            (_mainForm.ParameterSet(123, paramH)) &&
-                            (_mainForm.ParameterSet(124, paramL)) &&
+                            (_mainForm.ParameterSet(123, paramL)) &&
+                            (_mainForm.ParameterSet(124, paramH)) &&
                             (_mainForm.ParameterSet(125, Param124ComboBox.SelectedIndex)) &&
                             (_mainForm.ParameterSet(126, position)))
                         {

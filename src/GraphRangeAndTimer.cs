@@ -717,12 +717,7 @@ namespace TalteVik
                     GraphAdd2ValueTextBox.Text = inputData2.ToString();
                 }
                 catch
-                {
-                    while (csvGraphListB.Count < csvGraphListX.Count)
-                    {
-                        csvGraphListB.Add("");
-                    }
-                }
+                { }
 
                 try
                 {
@@ -806,12 +801,7 @@ namespace TalteVik
                     GraphAdd3ValueTextBox.Text = inputData3.ToString();
                 }
                 catch
-                {
-                    while (csvGraphListC.Count < csvGraphListX.Count)
-                    {
-                        csvGraphListC.Add("");
-                    }
-                }
+                { }
 
                 try
                 {
@@ -872,10 +862,15 @@ namespace TalteVik
                     GraphAdd4ValueTextBox.Text = inputData4.ToString();
                 }
                 catch
+                { }
+
+                // A channel that failed to parse gets an empty CSV entry, so its rows stay aligned
+                // with the X list.
+                foreach (List<string> csvList in new[] { csvGraphListB, csvGraphListC, csvGraphListD })
                 {
-                    while (csvGraphListD.Count < csvGraphListX.Count)
+                    while (csvList.Count < csvGraphListX.Count)
                     {
-                        csvGraphListD.Add("");
+                        csvList.Add("");
                     }
                 }
 

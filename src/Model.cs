@@ -254,7 +254,7 @@ namespace TalteVik
             }
             // Any other _type leaves the radio buttons as they are, and Incremental is checked by
             // default. Checking a button raises its CheckedChanged handler, which sets _type and
-            // calls this method again.
+            // rebuilds _model from the combo boxes (MDS-20's code follows the encoder type).
             if (_type == 0x17)
             {
                 IncTypeRadioButton.Checked = true;
@@ -699,7 +699,7 @@ namespace TalteVik
             if (IncTypeRadioButton.Checked)
             {
                 _type = 0x17;
-                MotorSpec();
+                MotorComboBox_SelectedIndexChanged(sender, e);
             }
         }
 
@@ -708,7 +708,7 @@ namespace TalteVik
             if (AbsTypeRadioButton.Checked)
             {
                 _type = 0x56;
-                MotorSpec();
+                MotorComboBox_SelectedIndexChanged(sender, e);
             }
         }
 

@@ -36,12 +36,17 @@ namespace TalteVik.Tests
         {
             using (var driver = new DriverStandIn())
             {
+                // The driver holds MDS-20 height 18 with an absolute encoder (code 12, type 0x56).
+                driver.Control("set 77 12");
+                driver.Control("set 38 86");
                 Ui.RunSta(() =>
                 {
                     Model model = null;
+                    int opened = 0;
                     Ui.WhenOpen<Model>(m =>
                     {
                         model = m;
+                        opened = m._model;
                         Ui.Get<ComboBox>(m, "MotorComboBox").SelectedIndex = 4;
                         Ui.Get<ComboBox>(m, "MotorHeightComboBox").SelectedIndex = 1;
                         Ui.Get<Button>(m, "ModelOKButton").PerformClick();
@@ -56,6 +61,7 @@ namespace TalteVik.Tests
                         Ui.Get<Button>(c, "ConnectButton").PerformClick();
                     });
                     mainForm.Show();
+                    Assert.Equal(12, opened);
                     Assert.True(model._update);
                     Assert.NotEqual("1", mainForm._paramList[77]);
                     Assert.Equal(model._model.ToString(), mainForm._paramList[77]);

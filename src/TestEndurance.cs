@@ -486,8 +486,8 @@ namespace TalteVik
                             TcpClient tc = new TcpClient();
                             StreamWriter sw = null;
 
-                            string message = "USER user@company.example" + "\n" +
-                                "PASS YOUR_PASSWORD" + "\n" +
+                            string message = "USER " + System.Configuration.ConfigurationManager.AppSettings["MailUser"] + "\n" +
+                                "PASS " + System.Configuration.ConfigurationManager.AppSettings["MailPassword"] + "\n" +
                                 "QUIT" + "\n";
                             try
                             {

@@ -139,12 +139,15 @@ namespace TalteVik
             try
             {
                 string data = "";
-                // Up to five passes, each reading only what BytesToRead reports as buffered; an
-                // empty string comes back if nothing decodes.
+                // Up to five passes, each waiting a fifth of ReadTimeout while nothing is buffered
+                // and then reading what BytesToRead reports; an empty string comes back if nothing
+                // decodes.
                 for (int i = 0; i < 5; i++)
                 {
                     try
                     {
+                        // 受信待ち
+                        if (AprSerialPort.BytesToRead == 0) System.Threading.Thread.Sleep(AprSerialPort.ReadTimeout / 5);
                         // 受信
                         byte[] buf = new byte[AprSerialPort.BytesToRead];
                         AprSerialPort.Read(buf, 0, AprSerialPort.BytesToRead);
